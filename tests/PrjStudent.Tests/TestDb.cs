@@ -1,0 +1,94 @@
+using System;
+using System.Data;
+using System.Data.SQLite;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using PrjStudent.Ini;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace PrjStudent.Tests
+{
+    /// <summary>
+    /// A temporary database made from schema.sql, set as StaticDB.DBPathName for one test.
+    /// </summary>
+    public sealed class TestDb : IDisposable
+    {
+        public readonly string Dir = Path.Combine(Path.GetTempPath(), "prjstudent-" + Guid.NewGuid().ToString("N"));
+        public readonly string Path_;
+
+        public TestDb(params string[] sql)
+        {
+            Directory.CreateDirectory(Dir);
+            Path_ = Path.Combine(Dir, "student.db");
+            StaticDB.DBPathName = Path_;
+            StaticDB.DBSotugyouPathName = null;
+            Exec(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "db", "schema.sql")));
+            foreach (string s in sql) Exec(s);
+        }
+
+        public void Exec(string sql)
+        {
+            using (var conn = new SQLiteConnection("Data Source = " + Path_))
+            using (var cmd = new SQLiteCommand(sql, conn)) { conn.Open(); cmd.ExecuteNonQuery(); }
+        }
+
+        public DataTable Query(string sql)
+        {
+            using (var conn = new SQLiteConnection("Data Source = " + Path_))
+            using (var da = new SQLiteDataAdapter(sql, conn)) { var t = new DataTable(); da.Fill(t); return t; }
+        }
+
+        public object Scalar(string sql) => Query(sql).Rows[0][0];
+
+        public void Dispose()
+        {
+            SQLiteConnection.ClearAllPools();
+            try { Directory.Delete(Dir, true); } catch (IOException) { }
+        }
+    }
+
+    /// <summary>
+    /// Runs screen code and answers every message box it shows (Mono's MessageBox is a Form).
+    /// </summary>
+    public static class Ui
+    {
+        /// <summary>Runs the action; each message box that opens is recorded as "title: text" and closed with the answer.</summary>
+        public static System.Collections.Generic.List<string> Run(Action action, DialogResult answer = DialogResult.OK)
+        {
+            var seen = new System.Collections.Generic.List<string>();
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (f.GetType().FullName != "System.Windows.Forms.MessageBox+MessageBoxForm" || !f.Visible) continue;
+                    string text = string.Join(" ", f.Controls.Cast<Control>().Where(c => !(c is Button)).Select(c => c.Text)).Trim();
+                    var msg = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic)
+                        ?.GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) as string;
+                    seen.Add(f.Text + ": " + (msg ?? text));
+                    f.DialogResult = answer;
+                    f.Close();
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return seen;
+        }
+
+        /// <summary>Calls a private method of a screen, as its event would.</summary>
+        public static object Call(object target, string method, params object[] args)
+        {
+            var m = target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static);
+            try { return m.Invoke(target, args); }
+            catch (TargetInvocationException e) { throw e.InnerException; }
+        }
+
+        public static T Get<T>(object target, string field) =>
+            (T)target.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(target);
+    }
+}
