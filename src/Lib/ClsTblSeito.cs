@@ -3,7 +3,6 @@ using System.Linq;
 using System.Data;
 using System.Windows.Forms;
 using System.Data.SQLite;
-using QsQuery;
 
 namespace PrjStudent.Lib
 {
