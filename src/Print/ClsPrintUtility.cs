@@ -1,5 +1,3 @@
-using QsJbaLibCsB.QsJbaLib;
-using jp.co.systembase.report;
 using System.Windows.Forms;
 using System.Data.SQLite;
 using System.Text;

@@ -3,7 +3,6 @@ using System.Data.SQLite;
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using PrjStudent.BaseClasses.StudentGyou.Dao.Order;
 using PrjStudent.Ini;
 
 namespace PrjStudent.Print.Sotugyo.JyuyoDaicyo
