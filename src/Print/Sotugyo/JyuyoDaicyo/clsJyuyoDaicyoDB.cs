@@ -3,7 +3,6 @@ using System.Data.SQLite;
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using PrjStudent.BaseClasses.StudentGyou.Dao.Order;
 using PrjStudent.Ini;
 
 namespace PrjStudent.Print.Sotugyo.JyuyoDaicyo
@@ -71,7 +70,7 @@ namespace PrjStudent.Print.Sotugyo.JyuyoDaicyo
                     {
                         //テーブルを作る
                         command = new SQLiteCommand(cn);
-                        command.CommandText = "CREATE TABLE [SotuJyuyoDaicyoReprint] ([SeirekiSotugyoYear] VARCHAR(10), [Katei] VARCHAR(10), [SotugyouKubunCD] INTEGER, [Seq] INTEGER, [SotugyoKaisu] VARCHAR(10), [SotugyouYMD] VARCHAR(10), [SeitoCode] VARCHAR(10), [GakusekiNo] VARCHAR(10), [Gakka] VARCHAR(10), [Gakunen] VARCHAR(2), [Class] VARCHAR(10), [SyssekiNo] INTEGER, [Name] VARCHAR(20), [NameKana] VARCHAR(20), [SeirekiBirthDay] VARCHAR(10), [ZaigakuCD] VARCHAR(10), [ParentName] VARCHAR(20), [PostNo] VARCHAR(10), [ParentAddress] VARCHAR(50), [Tel] VARCHAR(15), [SyosyoNo] INTEGER, [Sex] VARCHAR(2), [GakkaCD] VARCHAR(10), [Tannin] VARCHAR(20), [FukuTannin] VARCHAR(20), PRIMARY KEY ([SeirekiSotugyoYear],[Katei],[SotugyouKubunCD],[Seq]))";
+                        command.CommandText = "CREATE TABLE [SotuJyuyoDaicyoReprint] ([SeirekiSotugyoYear] VARCHAR(10), [Katei] VARCHAR(10), [SotugyouKubunCD] INTEGER, [Seq] INTEGER, [SotugyoKaisu] VARCHAR(10), [SotugyouYMD] VARCHAR(10), [SeitoCode] VARCHAR(10), [GakusekiNo] VARCHAR(10), [Gakka] VARCHAR(10), [Gakunen] VARCHAR(2), [Class] VARCHAR(10), [SyssekiNo] INTEGER, [Name] VARCHAR(20), [NameKana] VARCHAR(20), [SeirekiBirthDay] VARCHAR(10), [ZaigakuCD] VARCHAR(10), [ParentName] VARCHAR(20), [PostNo] VARCHAR(10), [ParentAddress] VARCHAR(50), [Tel] VARCHAR(15), [SyosyoNo] INTEGER, [Sex] VARCHAR(2), [GakkaCD] VARCHAR(10), [Tannin] VARCHAR(20), [FukuTannin] VARCHAR(20), [ParentAddress2] VARCHAR(50), PRIMARY KEY ([SeirekiSotugyoYear],[Katei],[SotugyouKubunCD],[Seq]))";
                         cn.Open();
                         command.ExecuteNonQuery();
                         cn.Close();
