@@ -38,6 +38,9 @@ namespace PrjStudent
                 case "FormSeiretu":
                     Application.Run(new SeiretuJyoken.FormSeiretu());
                     break;
+                case "FormRecGakka":
+                    Application.Run(new FormRecGakka());
+                    break;
                 default:
                     MessageBox.Show("画面名を指定してください: " + string.Join(" ", args));
                     break;
