@@ -1,3 +1,4 @@
+using jp.co.systembase.report;
 using System.Windows.Forms;
 using System.Data.SQLite;
 using System.Text;
