@@ -20,6 +20,18 @@ namespace PrjStudent.Tests
         public readonly string Dir = Path.Combine(Path.GetTempPath(), "prjstudent-" + Guid.NewGuid().ToString("N"));
         public readonly string Path_;
 
+        /// <summary>
+        /// The screens read their designs from Application.StartupPath, which under the test host is the
+        /// host's folder: the designs are copied there once.
+        /// </summary>
+        static TestDb()
+        {
+            string to = Path.Combine(Application.StartupPath, "report");
+            Directory.CreateDirectory(to);
+            foreach (string f in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "report")))
+                File.Copy(f, Path.Combine(to, Path.GetFileName(f)), true);
+        }
+
         public TestDb(params string[] sql)
         {
             Directory.CreateDirectory(Dir);
