@@ -1,10 +1,12 @@
 using System;
 using System.Data;
 using System.Data.SQLite;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using jp.co.systembase.report.renderer.gdi;
 using PrjStudent.Ini;
 using Xunit;
 
@@ -68,22 +70,37 @@ namespace PrjStudent.Tests
     /// </summary>
     public static class Ui
     {
-        /// <summary>Runs the action; each message box that opens is recorded as "title: text" and closed with the answer.</summary>
-        public static System.Collections.Generic.List<string> Run(Action action, DialogResult answer = DialogResult.OK)
+        /// <summary>
+        /// Runs the action. Each message box that opens is recorded as "title: text" and closed with the
+        /// answer; each print preview is recorded as "preview: " and its pages' text, and closed; each
+        /// other screen that opens is handed once to onForm (after the timer's tick, so it may show dialogs).
+        /// </summary>
+        public static List<string> Run(Action action, DialogResult answer = DialogResult.OK, Action<Form> onForm = null)
         {
-            var seen = new System.Collections.Generic.List<string>();
+            var seen = new List<string>();
+            var known = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (f.GetType().FullName != "System.Windows.Forms.MessageBox+MessageBoxForm" || !f.Visible) continue;
-                    string text = string.Join(" ", f.Controls.Cast<Control>().Where(c => !(c is Button)).Select(c => c.Text)).Trim();
-                    var msg = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic)
-                        ?.GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) as string;
-                    seen.Add(f.Text + ": " + (msg ?? text));
-                    f.DialogResult = answer;
-                    f.Close();
+                    if (!f.Visible) continue;
+                    if (f.GetType().FullName == "System.Windows.Forms.MessageBox+MessageBoxForm")
+                    {
+                        var msg = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) as string;
+                        seen.Add(f.Text + ": " + msg);
+                        f.DialogResult = answer;
+                        f.Close();
+                    }
+                    else if (f is FmPrintPreview)
+                    {
+                        seen.Add("preview: " + f.Controls[0].Text);
+                        f.Close();
+                    }
+                    else if (onForm != null && known.Add(f))
+                    {
+                        f.BeginInvoke(onForm, f);
+                    }
                 }
             };
             timer.Start();
