@@ -2,6 +2,7 @@ using System.Data;
 using System.Linq;
 using PrjStudent.MasterToroku;
 using PrjStudent.Print;
+using PrjStudent.Print.Sotugyo;
 using PrjStudent.Print.Sotugyo.JyuyoDaicyo;
 using PrjStudent.SeiretuJyoken;
 using Xunit;
@@ -40,6 +41,12 @@ namespace PrjStudent.Tests
                 Assert.Equal("2,1", Rows(s, "SotugyouKubunCD"));
                 Assert.Equal("修了,", Rows(s, "SotugyouKubun"));
                 Assert.Equal(",", Rows(s, "SyosyoNo"));
+
+                var print = new DataTable();
+                print.Columns.Add("Class");
+                print.Rows.Add("1"); print.Rows.Add("9");
+                ClsPrintGlobal.Class_Update(print);
+                Assert.Equal("甲組,9", Rows(print, "Class"));
             }
         }
 
