@@ -41,6 +41,9 @@ namespace PrjStudent
                 case "FormRecGakka":
                     Application.Run(new FormRecGakka());
                     break;
+                case "FormKekkaPrint":
+                    Application.Run(new Print.FormKekkaPrint { SerchKubun = int.Parse(args[1]), PpSqlCond = args.Length > 2 ? args[2] : "" });
+                    break;
                 default:
                     MessageBox.Show("画面名を指定してください: " + string.Join(" ", args));
                     break;
