@@ -41,6 +41,11 @@ namespace PrjStudent
                 case "FormRecGakka":
                     Application.Run(new FormRecGakka());
                     break;
+                case "":
+                case "FormZ031SotugyoPrint":
+                    // 呼出し元のメニューと同じくダイアログで開く（検索後に隠れると終わる）
+                    new Print.FormZ031SotugyoPrint().ShowDialog();
+                    break;
                 default:
                     MessageBox.Show("画面名を指定してください: " + string.Join(" ", args));
                     break;
