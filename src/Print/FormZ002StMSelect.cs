@@ -257,7 +257,6 @@ namespace PrjStudent.Print
                     this.dataGridViewEx1.Columns[5].Width = 70;
                     this.dataGridViewEx1.Columns[5].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;  //右揃え
                     this.dataGridViewEx1.Columns[6].Width = 150;
-                    this.dataGridViewEx1.Columns[7].Width = 0;  //非表示
                     this.dataGridViewEx1.Columns[7].Visible = false;
                     this.dataGridViewEx1.Columns[8].Width = 135;
                     this.dataGridViewEx1.Columns[8].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;  //左揃え
@@ -501,7 +500,6 @@ namespace PrjStudent.Print
             // _DtDisp.
             if (dataGridViewEx1.CurrentRow != null)
             {
-                dataGridViewEx1.RefreshEdit();
                 dataGridViewEx1.CommitEdit(DataGridViewDataErrorContexts.Commit);
                 Validate();
             }
