@@ -44,6 +44,11 @@ namespace PrjStudent
                 case "FormKekkaPrint":
                     Application.Run(new Print.FormKekkaPrint { SerchKubun = int.Parse(args[1]), PpSqlCond = args.Length > 2 ? args[2] : "" });
                     break;
+                case "":
+                case "FormZ031SotugyoPrint":
+                    // 呼出し元のメニューと同じくダイアログで開く（検索後に隠れると終わる）
+                    new Print.FormZ031SotugyoPrint().ShowDialog();
+                    break;
                 default:
                     MessageBox.Show("画面名を指定してください: " + string.Join(" ", args));
                     break;
