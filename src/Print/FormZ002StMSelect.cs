@@ -205,7 +205,6 @@ namespace PrjStudent.Print
                     this.dataGridViewEx1.Columns[6].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;  //右揃え
                     this.dataGridViewEx1.Columns[7].Width = 150;
                     this.dataGridViewEx1.Columns[8].Width = 150;
-                    this.dataGridViewEx1.Columns[9].Width = 0;    //非表示
                     this.dataGridViewEx1.Columns[9].Visible = false;
                     this.dataGridViewEx1.Columns[10].Width = 135;
                     this.dataGridViewEx1.Columns[11].Width = 100;
