@@ -41,6 +41,9 @@ namespace PrjStudent
                 case "FormRecGakka":
                     Application.Run(new FormRecGakka());
                     break;
+                case "FormZ071EnglishPrint":
+                    Application.Run(new Print.FormZ071EnglishPrint());
+                    break;
                 default:
                     MessageBox.Show("画面名を指定してください: " + string.Join(" ", args));
                     break;

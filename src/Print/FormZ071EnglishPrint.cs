@@ -678,6 +678,8 @@ namespace PrjStudent.Print
             this.msk01SotugyoYoteiDate.Name = "msk01SotugyoYoteiDate";
             this.msk01SotugyoYoteiDate.Size = new System.Drawing.Size(79, 22);
             this.msk01SotugyoYoteiDate.TabIndex = 219;
+            this.msk01SotugyoYoteiDate.Enter += new System.EventHandler(this.msk01SotugyoYoteiDate_Enter);
+            this.msk01SotugyoYoteiDate.Validating += new System.ComponentModel.CancelEventHandler(this.msk01SotugyoYoteiDate_Validating);
             // 
             // label5
             // 
@@ -794,6 +796,8 @@ namespace PrjStudent.Print
             this.msk00HakkoDate.Name = "msk00HakkoDate";
             this.msk00HakkoDate.Size = new System.Drawing.Size(79, 22);
             this.msk00HakkoDate.TabIndex = 216;
+            this.msk00HakkoDate.Enter += new System.EventHandler(this.msk00HakkoDate_Enter);
+            this.msk00HakkoDate.Validating += new System.ComponentModel.CancelEventHandler(this.msk00HakkoDate_Validating);
             // 
             // lblHakkoDate
             // 
@@ -1138,6 +1142,7 @@ namespace PrjStudent.Print
             this.txt07SotugyoYoteiWareki.TabIndex = 218;
             this.txt07SotugyoYoteiWareki.Text = "H";
             this.txt07SotugyoYoteiWareki.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txt07SotugyoYoteiWareki.Validated += new System.EventHandler(this.txt07SotugyoYoteiWareki_Validated);
             // 
             // txt06HakkoWareki
             // 
@@ -1151,6 +1156,7 @@ namespace PrjStudent.Print
             this.txt06HakkoWareki.TabIndex = 215;
             this.txt06HakkoWareki.Text = "H";
             this.txt06HakkoWareki.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txt06HakkoWareki.Validated += new System.EventHandler(this.txt06HakkoWareki_Validated);
             // 
             // label10
             // 
@@ -1214,10 +1220,13 @@ namespace PrjStudent.Print
             this.Controls.Add(this.label1);
             this.Controls.Add(this.label4);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.KeyPreview = true;
             this.Name = "FormZ071EnglishPrint";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "印刷条件入力画面（卒業証明書英字（個人別））";
             this.Load += new System.EventHandler(this.FormZ071EnglishPrint_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormZ071EnglishPrint_KeyDown);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FormZ071EnglishPrint_KeyPress);
             this.gb_SotugyouKubun.ResumeLayout(false);
             this.gb_SotugyouKubun.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numBusuu)).EndInit();
