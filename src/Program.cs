@@ -49,6 +49,9 @@ namespace PrjStudent
                     // 呼出し元のメニューと同じくダイアログで開く（検索後に隠れると終わる）
                     new Print.FormZ031SotugyoPrint().ShowDialog();
                     break;
+                case "FormZ071EnglishPrint":
+                    new Print.FormZ071EnglishPrint().ShowDialog();
+                    break;
                 default:
                     MessageBox.Show("画面名を指定してください: " + string.Join(" ", args));
                     break;
