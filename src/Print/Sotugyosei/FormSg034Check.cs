@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using PrjStudent.Lib;
 
 
-using QsjbaLib;
 
 using System.Drawing.Printing;
 

@@ -214,6 +214,7 @@ namespace PrjStudent.Print.Sotugyosei
             this.msk00HakkoDate.Name = "msk00HakkoDate";
             this.msk00HakkoDate.Size = new System.Drawing.Size(79, 22);
             this.msk00HakkoDate.TabIndex = 62;
+            this.msk00HakkoDate.Enter += new System.EventHandler(this.msk00HakkoDate_Enter);
             // 
             // lblHakkoDate
             // 
@@ -545,6 +546,7 @@ namespace PrjStudent.Print.Sotugyosei
             this.txt06SotuWareki.Size = new System.Drawing.Size(18, 23);
             this.txt06SotuWareki.TabIndex = 56;
             this.txt06SotuWareki.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txt06SotuWareki.Validated += new System.EventHandler(this.txt06SotuWareki_Validated);
             // 
             // txt08HakkoWareki
             // 
@@ -558,6 +560,7 @@ namespace PrjStudent.Print.Sotugyosei
             this.txt08HakkoWareki.TabIndex = 61;
             this.txt08HakkoWareki.Text = "H";
             this.txt08HakkoWareki.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txt08HakkoWareki.Validated += new System.EventHandler(this.txt08HakkoWareki_Validated);
             // 
             // FormSg040EnglishPrint
             // 

@@ -6,6 +6,7 @@ using PrjStudent.DB;
 using PrjStudent.Ini;
 using PrjStudent.Lib;
 using PrjStudent.ctl;
+using PrjStudent.Print.Sotugyo;
 using System.Globalization;
 
 namespace PrjStudent.Print.Sotugyosei
