@@ -1,10 +1,13 @@
 using System;
 using System.Configuration;
+using System.Data;
 using System.Data.SQLite;
 using System.IO;
 using System.Windows.Forms;
 using PrjStudent.Ini;
 using PrjStudent.Lib;
+using PrjStudent.Print;
+using PrjStudent.Print.Sotugyosei;
 
 namespace PrjStudent
 {
@@ -41,10 +44,50 @@ namespace PrjStudent
                 case "FormRecGakka":
                     Application.Run(new FormRecGakka());
                     break;
+                // 次の画面へ移る時に自分を隠す画面はダイアログで開く（隠れると終わる）
+                case "FormSg040EnglishPrint":
+                    new FormSg040EnglishPrint().ShowDialog();
+                    break;
+                case "FormSg034Check" when args.Length == 4:
+                    OpenSg034Check(long.Parse(args[1]), long.Parse(args[2]), args[3]);
+                    break;
                 default:
                     MessageBox.Show("画面名を指定してください: " + string.Join(" ", args));
                     break;
             }
+        }
+
+        /// <summary>
+        /// 卒業生（生徒コード）の卒業証明書（31）・不発行証明書（52）の確認画面を開く
+        /// </summary>
+        internal static void OpenSg034Check(long reportNo, long subNo, string seitoCode)
+        {
+            var t = new DataTable();
+            using (var conn = new SQLiteConnection("Data Source = " + (StaticDB.DBSotugyouPathName ?? StaticDB.DBPathName)))
+            using (var da = new SQLiteDataAdapter("select * from Sotugyo where SeitoCode = @code", conn))
+            {
+                da.SelectCommand.Parameters.AddWithValue("@code", seitoCode);
+                da.Fill(t);
+            }
+            if (t.Rows.Count == 0)
+            {
+                MessageBox.Show("卒業生が見つかりません: " + seitoCode, "データ無し", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            DataRow r = t.Rows[0];
+            new Print.Sotugyo.ClsSotuSyoumeiBunshoDB().GetDBBunshoData("1");
+            var form = new FormSg034Check();
+            form._printData = new ClsPrintData
+            {
+                ReportNo = reportNo, ReportSubNo = subNo, StudentCD = r["SeitoCode"].ToString(), Name = r["Name"].ToString(),
+                Birthday = r["BirthdaySeireki"].ToString(), Gakka = r["Gakka"].ToString(), Gakunen = r["Gakunen"].ToString(),
+                Katei = r["Katei"].ToString(), Busuu = 1, G_name = ClsGlobalVar._schoolName, G_daihyo = ClsGlobalVar._headmasterName,
+                Prtkoucyo = true, SotuSyoumei_BikouPrint = ClsGlobalVar._sotuSyoumei_BikouPrintFlag,
+                SotuSyoumei_Bikou01 = ClsGlobalVar._sotuSyoumei_Bikou01, SotuSyoumei_Bikou02 = ClsGlobalVar._sotuSyoumei_Bikou02,
+                SotuSyoumei_Bikou03 = ClsGlobalVar._sotuSyoumei_Bikou03, SotuSyoumei_Bikou04 = ClsGlobalVar._sotuSyoumei_Bikou04,
+                SotuSyoumei_Bikou05 = ClsGlobalVar._sotuSyoumei_Bikou05, SotuSyoumei_Bikou06 = ClsGlobalVar._sotuSyoumei_Bikou06,
+            };
+            form.ShowDialog();
         }
     }
 }
