@@ -12,6 +12,8 @@ namespace PrjStudent.Lib
             grid.AllowUserToAddRows = false;
             grid.AllowUserToResizeRows = false;
             grid.RowHeadersVisible = false;
+            // Monoは行に収まらない文字を描かないので、11ptの日本語が収まる高さにする
+            grid.RowTemplate.Height = 28;
         }
     }
 }

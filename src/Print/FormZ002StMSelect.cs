@@ -238,13 +238,11 @@ namespace PrjStudent.Print
                     this.dataGridViewEx1.Columns[7].Width = 150;
                     this.dataGridViewEx1.Columns[8].Width = 150;
                     this.dataGridViewEx1.Columns[9].Width = 135;
-                    this.dataGridViewEx1.Columns[10].Width = 0;   //非表示
                     this.dataGridViewEx1.Columns[10].Visible = false;
                     this.dataGridViewEx1.Columns[11].Width = 100;
 
                     this.dataGridViewEx1.Columns[12].Width = 150;
                     this.dataGridViewEx1.Columns[13].Width = 100;
-                    this.dataGridViewEx1.Columns[14].Width = 0;   //非表示
                     this.dataGridViewEx1.Columns[14].Visible = false; 
                     this.dataGridViewEx1.Columns[15].Width = 135;
 
@@ -501,8 +499,7 @@ namespace PrjStudent.Print
             // _DtDisp.
             if (dataGridViewEx1.CurrentRow != null)
             {
-                dataGridViewEx1.RefreshEdit();
-                dataGridViewEx1.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                if (dataGridViewEx1.IsCurrentCellDirty) dataGridViewEx1.CommitEdit(DataGridViewDataErrorContexts.Commit);
                 Validate();
             }
 
