@@ -41,6 +41,9 @@ namespace PrjStudent
                 case "FormRecGakka":
                     Application.Run(new FormRecGakka());
                     break;
+                case "FormSeitoCDInput":
+                    Application.Run(new Print.FormSeitoCDInput());
+                    break;
                 default:
                     MessageBox.Show("画面名を指定してください: " + string.Join(" ", args));
                     break;

@@ -86,6 +86,8 @@ namespace PrjStudent.Print
             this.dataGridViewEx1.Size = new System.Drawing.Size(296, 444);
             this.dataGridViewEx1.TabIndex = 0;
             this.dataGridViewEx1.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.dataGridViewEx1_RowPostPaint);
+            this.dataGridViewEx1.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewEx1_CellEnter);
+            this.dataGridViewEx1.Leave += new System.EventHandler(this.dataGridViewEx1_Leave);
             // 
             // label1
             // 

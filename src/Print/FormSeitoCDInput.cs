@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using PrjStudent.Lib;
 using PrjStudent.Ini;
-using PrjStudent.Enum;
-using PrjStudent.Properties;
 
 namespace PrjStudent.Print
 {
@@ -76,6 +74,9 @@ namespace PrjStudent.Print
         {
             // 入力内容を確定する
             this.Validate();
+            // Mono does not implement Validate: the cell being typed is committed to _tableData here.
+            dataGridViewEx1.EndEdit();
+            BindingContext[_tableData].EndCurrentEdit();
             // データーテーブルの内容を変数 に入れる
             var table = from x in _tableData.AsEnumerable()
                         where x["SeitoCode"].ToString() != ""
@@ -183,6 +184,17 @@ namespace PrjStudent.Print
 
         #region キーイベント
 
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            // Under Mono a grid cell being edited keeps F5 and F10 from the form's KeyDown.
+            if (keyData == Keys.F5 || keyData == Keys.F10)
+            {
+                Input_KeyDown(this, new KeyEventArgs(keyData));
+                return true;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
         /// <summary>
         /// 処理概要  ：キー押下事のイベント
         /// </summary>
@@ -213,10 +225,10 @@ namespace PrjStudent.Print
         {
             System.Drawing.Rectangle rect = e.RowBounds;
             // The row number is drawn right-aligned, 4 pixels short of the header width, which
-            // DG_Style sets to 30.
+            // DG_Style sets to 30. Under Mono the inherited row style has no font: the grid's is used.
             rect.Width = ((DataGridView)sender).RowHeadersWidth - 4;
             TextRenderer.DrawText(e.Graphics, (e.RowIndex + 1).ToString(),
-            e.InheritedRowStyle.Font, rect, e.InheritedRowStyle.ForeColor,
+            e.InheritedRowStyle.Font ?? ((DataGridView)sender).DefaultCellStyle.Font, rect, e.InheritedRowStyle.ForeColor,
                 TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
         }
 
@@ -308,6 +320,12 @@ namespace PrjStudent.Print
             // This column name must match the grid column's DataPropertyName and the name that
             // Cmd_Enter_Click reads.
             _tableData.Columns.Add("SeitoCode", typeof(string));
+            // Blank input rows, as the AcceptChanges in Load expects: Mono's grid cannot add rows
+            // to a bound table one after another.
+            for (int i = 0; i < 20; i++)
+            {
+                _tableData.Rows.Add(_tableData.NewRow());
+            }
         }
 
         /// <summary>
