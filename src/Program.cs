@@ -61,6 +61,9 @@ namespace PrjStudent
                 case "FormSg034Check" when args.Length == 4:
                     OpenSg034Check(long.Parse(args[1]), long.Parse(args[2]), args[3]);
                     break;
+                case "FormSeitoCDInput":
+                    Application.Run(new Print.FormSeitoCDInput());
+                    break;
                 default:
                     MessageBox.Show("画面名を指定してください: " + string.Join(" ", args));
                     break;
