@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SQLite;
-using System.Drawing;
-using System.IO;
 using System.Windows.Forms;
 using jp.co.systembase.report;
 using jp.co.systembase.report.data;
@@ -134,33 +132,13 @@ namespace PrjStudent.Print
             rep.Fill(new ReportDataSource(wTable));
             Printer printer = new Printer(rep.GetPages());
             // The image map is keyed by row index, so every copy of the student gets the photo.
-            printer.ImageLoaderMap.Add("image", new GdiImageLoader(getImageMap(wTable)));
+            printer.ImageLoaderMap.Add("image", new GdiImageLoader(FormZ002StMSelect.getImageMap(wTable)));
 
             // The form is hidden, not disposed, while the modal preview is open.
             Hide();
             FmPrintPreview print = new FmPrintPreview(printer);
             print.StartUpZoomFit = true;
             print.ShowDialog();
-        }
-
-        /// <summary>
-        /// Builds a map from row index to the photo file Pic\&lt;SeitoCode&gt;.jpg beside the
-        /// database. Rows with no code or no file get no entry.
-        /// </summary>
-        private static jp.co.systembase.report.renderer.ImageMap getImageMap(DataTable PrTbl)
-        {
-            jp.co.systembase.report.renderer.ImageMap imgM = new jp.co.systembase.report.renderer.ImageMap();
-            string picPath = Path.GetDirectoryName(StaticDB.DBPathName) + "\\Pic";
-            if (!Directory.Exists(picPath)) { Directory.CreateDirectory(picPath); }
-            for (int i = 0; i < PrTbl.Rows.Count; i++)
-            {
-                if (!String.IsNullOrEmpty(PrTbl.Rows[i]["SeitoCode"].ToString()))
-                {
-                    string picFile = picPath + "\\" + PrTbl.Rows[i]["SeitoCode"].ToString() + ".jpg";
-                    if (File.Exists(picFile)) { imgM.Add(i, new Bitmap(picFile)); }
-                }
-            }
-            return imgM;
         }
 
         private void btnEnd_Click(object sender, EventArgs e)

@@ -900,7 +900,7 @@ namespace PrjStudent.Print
         /// <summary>
         /// Loads each student's photo, keyed by row index, for the report's "image" loader.
         /// </summary>
-        private static ImageMap getImageMap(DataTable PrTbl)
+        internal static ImageMap getImageMap(DataTable PrTbl)
         {
             ImageMap imagemap = new ImageMap();
             // Photos are kept in a Pic folder next to the database file. The folder is created
