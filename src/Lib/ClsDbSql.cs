@@ -8,7 +8,7 @@ namespace PrjStudent.Lib
         /// <summary>値を引用符付きのSQL文字列にする（'は''にする）</summary>
         public static string SqlEescape(string value)
         {
-            return "'" + value.Replace("'", "''") + "'";
+            return new ClsUtility().FncAddCortStr(value);
         }
     }
 }
