@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Text.RegularExpressions;
 using PrjStudent.Print;
 using Xunit;
 
@@ -14,9 +13,6 @@ namespace PrjStudent.Tests
             return (Ui.Run(() => form.Show()).ToArray(), form);
         }
 
-        /// <summary>The values of one item, page after page.</summary>
-        static string Item(string preview, string item) =>
-            string.Join(",", Regex.Matches(preview, "^" + item + ": (.*?)\r?$", RegexOptions.Multiline).Cast<Match>().Select(m => m.Groups[1].Value));
 
         [Fact]
         public void EnrolledListHasAPagePerMatchingStudentInCodeOrderWithTheBirthdayAsADate()
@@ -25,8 +21,8 @@ namespace PrjStudent.Tests
             {
                 var (shown, form) = Print(1, "Gakunen='3'");
                 Assert.Single(shown);
-                Assert.Equal("S1,S2", Item(shown[0], "SeitoCode"));
-                Assert.Equal("0001/01/01,2007/11/03", Item(shown[0], "SeirekiBirthDayCast"));
+                Assert.Equal("S1,S2", Ui.Values(shown[0], "SeitoCode"));
+                Assert.Equal("0001/01/01,2007/11/03", Ui.Values(shown[0], "SeirekiBirthDayCast"));
                 Assert.True(form.IsDisposed);
             }
         }
@@ -38,9 +34,9 @@ namespace PrjStudent.Tests
                 "('G3','2022','南',12,'2004-6-1','2023-3-1'),('G1','2021','南',7,'2003/09/09','2022/03/01'),('G2','2022','南',3,'2004/01/15','2023/03/01')"))
             {
                 var (shown, _) = Print(2, "");
-                Assert.Equal("G1,G2,G3", Item(shown.Single(), "SeitoCode"));
-                Assert.Equal("2003/09/09,2004/01/15,2004/06/01", Item(shown[0], "BirthdaySeirekiCast"));
-                Assert.Equal("2022/03/01,2023/03/01,2023/03/01", Item(shown[0], "SotugyoYMDSeirekiCast"));
+                Assert.Equal("G1,G2,G3", Ui.Values(shown.Single(), "SeitoCode"));
+                Assert.Equal("2003/09/09,2004/01/15,2004/06/01", Ui.Values(shown[0], "BirthdaySeirekiCast"));
+                Assert.Equal("2022/03/01,2023/03/01,2023/03/01", Ui.Values(shown[0], "SotugyoYMDSeirekiCast"));
             }
         }
 

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using PrjStudent.Lib;
 using PrjStudent.Print;
@@ -37,9 +36,6 @@ namespace PrjStudent.Tests
             return form;
         }
 
-        private static string Values(string preview, string item) =>
-            string.Join(",", Regex.Matches(preview, item + ": ([^\r\n]*)").Cast<Match>().Select(m => m.Groups[1].Value));
-
         [Fact]
         public void OneHitOpensTheCheckScreenAndPrintsEachCopyWithItsNumber()
         {
@@ -58,11 +54,11 @@ namespace PrjStudent.Tests
                 form.Dispose();
                 Assert.Equal("1001,佐藤花子,普通科,3,平成18年4月2日", shown);
                 string preview = Assert.Single(seen);
-                Assert.Equal("佐藤花子,佐藤花子", Values(preview, "Name"));
-                Assert.Equal("100,101", Values(preview, "HakkoNoCast"));
-                Assert.Equal("2006/04/02,2006/04/02", Values(preview, "SeirekiBirthDayCast"));
-                Assert.Equal(year + "/03/01", Values(preview, "SotugyodayCast").Split(',')[0]);
-                Assert.Equal(DateTime.Today.ToString("yyyy/MM/dd"), Values(preview, "Today").Split(',')[0]);
+                Assert.Equal("佐藤花子,佐藤花子", Ui.Values(preview, "Name"));
+                Assert.Equal("100,101", Ui.Values(preview, "HakkoNoCast"));
+                Assert.Equal("2006/04/02,2006/04/02", Ui.Values(preview, "SeirekiBirthDayCast"));
+                Assert.Equal(year + "/03/01", Ui.Values(preview, "SotugyodayCast").Split(',')[0]);
+                Assert.Equal(DateTime.Today.ToString("yyyy/MM/dd"), Ui.Values(preview, "Today").Split(',')[0]);
                 foreach (string s in new[] { "G_name: 県立南高校", "G_daihyo: 山本一郎", "Katei: 全日制", "BikouPrintFlg: 1", "Bikou01: 備考1", "Bikou06: 末尾1", "images: \r\n" })
                     Assert.Contains(s, preview);
             }
@@ -92,8 +88,8 @@ namespace PrjStudent.Tests
                 form.Dispose();
                 Assert.Equal("1001,1002", listed);
                 Assert.Equal("確認: 生徒が選択されていません。", seen[0]);
-                Assert.Equal("佐藤花子,佐藤花子,鈴木次郎,鈴木次郎", Values(seen[1], "Name"));
-                Assert.Equal("100,101,102,103", Values(seen[1], "HakkoNoCast"));
+                Assert.Equal("佐藤花子,佐藤花子,鈴木次郎,鈴木次郎", Ui.Values(seen[1], "Name"));
+                Assert.Equal("100,101,102,103", Ui.Values(seen[1], "HakkoNoCast"));
             }
         }
 
@@ -110,7 +106,7 @@ namespace PrjStudent.Tests
                     } };
                     var seen = Ui.Run(() => { check.Show(); Ui.Call(check, "btnKensaku_Click", check, EventArgs.Empty); });
                     check.Dispose();
-                    Assert.Equal(",", Values(seen.Single(), "HakkoNoCast"));
+                    Assert.Equal(",", Ui.Values(seen.Single(), "HakkoNoCast"));
                 }
             }
         }

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using jp.co.systembase.report.renderer.gdi;
 using PrjStudent.Ini;
@@ -108,6 +109,10 @@ namespace PrjStudent.Tests
             finally { timer.Stop(); timer.Dispose(); }
             return seen;
         }
+
+        /// <summary>The values of one item of a recorded preview, page after page, joined by commas.</summary>
+        public static string Values(string preview, string item) =>
+            string.Join(",", Regex.Matches(preview, "^" + item + ": (.*?)\r?$", RegexOptions.Multiline).Cast<Match>().Select(m => m.Groups[1].Value));
 
         /// <summary>Calls a private method of a screen, as its event would.</summary>
         public static object Call(object target, string method, params object[] args)
