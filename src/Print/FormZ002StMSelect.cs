@@ -905,7 +905,7 @@ namespace PrjStudent.Print
             ImageMap imagemap = new ImageMap();
             // Photos are kept in a Pic folder next to the database file. The folder is created
             // when it does not exist.
-            String path = System.IO.Path.GetDirectoryName(PrjStudent.Ini.StaticDB.DBPathName) + @"\Pic";
+            String path = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(PrjStudent.Ini.StaticDB.DBPathName), "Pic");
 
             if (!System.IO.Directory.Exists(path))
             {
@@ -924,7 +924,7 @@ namespace PrjStudent.Print
 
                     // The file name is the student code plus ".jpg", so code 1234 looks for
                     // Pic\1234.jpg. A row with an empty code gets no image.
-                    imgPath = path + "\\" + PrTbl.Rows[i]["SeitoCode"].ToString() + ".jpg";
+                    imgPath = System.IO.Path.Combine(path, PrTbl.Rows[i]["SeitoCode"].ToString() + ".jpg");
                 }
                 else
                 {

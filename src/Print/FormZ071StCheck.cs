@@ -257,7 +257,7 @@ namespace PrjStudent.Print
         {
             jp.co.systembase.report.renderer.ImageMap imgM = new jp.co.systembase.report.renderer.ImageMap();
             string DBPathSizu = Path.GetDirectoryName(StaticDB.DBPathName);
-            string picPath = DBPathSizu + "\\Pic";
+            string picPath = Path.Combine(DBPathSizu, "Pic");
             // Creates the photo folder when absent, so a first run finds it empty instead of
             // failing.
             if (!Directory.Exists(picPath)) { Directory.CreateDirectory(picPath); }
@@ -266,7 +266,7 @@ namespace PrjStudent.Print
             {
                 if (!String.IsNullOrEmpty(PrTbl.Rows[i]["SeitoCode"].ToString()))
                 {
-                    picFile = picPath + "\\" + PrTbl.Rows[i]["SeitoCode"].ToString() + ".jpg";
+                    picFile = Path.Combine(picPath, PrTbl.Rows[i]["SeitoCode"].ToString() + ".jpg");
                 }
                 else
                 {

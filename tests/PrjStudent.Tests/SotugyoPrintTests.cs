@@ -1,5 +1,7 @@
 using System;
 using System.Data;
+using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using PrjStudent.Lib;
@@ -90,6 +92,30 @@ namespace PrjStudent.Tests
                 Assert.Equal("確認: 生徒が選択されていません。", seen[0]);
                 Assert.Equal("佐藤花子,佐藤花子,鈴木次郎,鈴木次郎", Ui.Values(seen[1], "Name"));
                 Assert.Equal("100,101,102,103", Ui.Values(seen[1], "HakkoNoCast"));
+            }
+        }
+
+        [Fact]
+        public void ListPrintsThePhotoOnThePageOfEachStudentWhoHasOne()
+        {
+            using (var db = Db())
+            {
+                Directory.CreateDirectory(Path.Combine(db.Dir, "Pic"));
+                new Bitmap(2, 2).Save(Path.Combine(db.Dir, "Pic", "1002.jpg"), System.Drawing.Imaging.ImageFormat.Jpeg);
+                var form = Search("", "普通", "", 1);
+                var seen = Ui.Run(() => Ui.Call(form, "btnKensaku_Click", form, EventArgs.Empty), onForm: f =>
+                {
+                    var grid = Ui.Get<DataGridView>(f, "dataGridViewEx1");
+                    for (int i = 0; i < 2; i++)
+                    {
+                        grid.CurrentCell = grid.Rows[i].Cells[2];
+                        Ui.Call(f, "dataGridViewEx1_CellClick", grid, new DataGridViewCellEventArgs(2, i));
+                    }
+                    Ui.Call(f, "btnPrint_Click", f, EventArgs.Empty);
+                });
+                form.Dispose();
+                Assert.Equal("佐藤花子,鈴木次郎", Ui.Values(seen.Single(), "Name"));
+                Assert.Equal(",image", Ui.Values(seen.Single(), "images"));
             }
         }
 
