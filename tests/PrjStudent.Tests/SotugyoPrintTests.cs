@@ -38,6 +38,18 @@ namespace PrjStudent.Tests
             return form;
         }
 
+        /// <summary>Clicks the first two rows of the list, as a user ticks them, then prints.</summary>
+        private static void TickTwoAndPrint(Form f)
+        {
+            var grid = Ui.Get<DataGridView>(f, "dataGridViewEx1");
+            for (int i = 0; i < 2; i++)
+            {
+                grid.CurrentCell = grid.Rows[i].Cells[2];
+                Ui.Call(f, "dataGridViewEx1_CellClick", grid, new DataGridViewCellEventArgs(2, i));
+            }
+            Ui.Call(f, "btnPrint_Click", f, EventArgs.Empty);
+        }
+
         [Fact]
         public void OneHitOpensTheCheckScreenAndPrintsEachCopyWithItsNumber()
         {
@@ -79,13 +91,7 @@ namespace PrjStudent.Tests
                     DataTable list = Ui.Get<DataTable>(f, "_DtDisp");
                     listed = string.Join(",", list.Rows.Cast<DataRow>().Select(r => r["生徒コード"]));
                     Ui.Call(f, "btnPrint_Click", f, EventArgs.Empty);
-                    var grid = Ui.Get<DataGridView>(f, "dataGridViewEx1");
-                    for (int i = 0; i < 2; i++)
-                    {
-                        grid.CurrentCell = grid.Rows[i].Cells[2];
-                        Ui.Call(f, "dataGridViewEx1_CellClick", grid, new DataGridViewCellEventArgs(2, i));
-                    }
-                    Ui.Call(f, "btnPrint_Click", f, EventArgs.Empty);
+                    TickTwoAndPrint(f);
                 });
                 form.Dispose();
                 Assert.Equal("1001,1002", listed);
@@ -105,13 +111,7 @@ namespace PrjStudent.Tests
                 var form = Search("", "普通", "", 1);
                 var seen = Ui.Run(() => Ui.Call(form, "btnKensaku_Click", form, EventArgs.Empty), onForm: f =>
                 {
-                    var grid = Ui.Get<DataGridView>(f, "dataGridViewEx1");
-                    for (int i = 0; i < 2; i++)
-                    {
-                        grid.CurrentCell = grid.Rows[i].Cells[2];
-                        Ui.Call(f, "dataGridViewEx1_CellClick", grid, new DataGridViewCellEventArgs(2, i));
-                    }
-                    Ui.Call(f, "btnPrint_Click", f, EventArgs.Empty);
+                    TickTwoAndPrint(f);
                 });
                 form.Dispose();
                 Assert.Equal("佐藤花子,鈴木次郎", Ui.Values(seen.Single(), "Name"));
