@@ -98,9 +98,9 @@ namespace PrjStudent.MasterToroku
 
 
         /// <summary>
-        /// Replaces class rows in one transaction: every ID in dataTable is deleted, then every
-        /// non-deleted row is inserted. IDs in the database that do not appear in dataTable are
-        /// left alone. Returns false with nothing changed when dataTable is null or either step
+        /// Replaces class rows in one transaction: every row's ID as read (a new row's own ID) is
+        /// deleted, then every non-deleted row is inserted. IDs in the database that do not appear in
+        /// dataTable are left alone. Returns false with nothing changed when dataTable is null or either step
         /// fails.
         /// </summary>
         public bool DB_Update(DataTable dataTable)
@@ -152,10 +152,11 @@ namespace PrjStudent.MasterToroku
                 using (SQLiteCommand cmd = new SQLiteCommand(cn))
                 {
                     cmd.CommandText = "DELETE FROM ClassMaster WHERE ID = @ID;";
-                    // A deleted row throws on reading its current values, so its ID is read from
-                    // the original version.
+                    // A row read from the database is deleted under the ID it was read with, so
+                    // an edited ID does not leave the old record behind; a new row has only its
+                    // current ID.
                     cmd.Parameters.AddWithValue("@ID",
-                        ((row.RowState != DataRowState.Deleted) ? row["ID"] : row["ID", System.Data.DataRowVersion.Original]).ToString());
+                        ((row.RowState == DataRowState.Added) ? row["ID"] : row["ID", System.Data.DataRowVersion.Original]).ToString());
                     try
                     {
                         Console.WriteLine(cmd.CommandText.ToString());

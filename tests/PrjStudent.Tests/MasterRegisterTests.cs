@@ -29,8 +29,11 @@ namespace PrjStudent.Tests
                 t.Rows[0]["Class"] = "甲組";
                 t.Rows[1].Delete();
                 t.Rows.Add("4", "D組");
+                t.Rows[2]["ID"] = "5";       // an edited ID replaces the old one
                 Assert.True(cls.DB_Update(t));
-                Assert.Equal("甲組,C組,D組", Rows(cls.SelectDB(), "Class"));
+                DataTable saved = cls.SelectDB();
+                Assert.Equal("1,4,5", Rows(saved, "ID"));
+                Assert.Equal("甲組,D組,C組", Rows(saved, "Class"));
 
                 var kubun = new DataTable();
                 kubun.Columns.Add("SeitoCode"); kubun.Columns.Add("SotugyouKubunCD"); kubun.Columns.Add("SotugyouKubun");
