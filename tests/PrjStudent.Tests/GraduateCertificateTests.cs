@@ -63,6 +63,16 @@ namespace PrjStudent.Tests
         }
 
         [Fact]
+        public void OnlyTheFoundGraduateGetsTheEnglishNameWhenOthersShareItsEmptyCode()
+        {
+            using (var db = new TestDb(Data.Concat(new[] { "update Sotugyo set SeitoCode = ''" }).ToArray()))
+            {
+                PrintOne(true, g => { });
+                Assert.Equal("佐藤花子:Hanako Sato,鈴木次郎:", db.Scalar("select group_concat(Name || ':' || ifnull(AlfaName, '')) from (select * from Sotugyo order by BirthdaySeireki desc)"));
+            }
+        }
+
+        [Fact]
         public void WithoutTheGraduatedSchoolTheJapaneseLayoutIsPrinted()
         {
             using (new TestDb(Data))

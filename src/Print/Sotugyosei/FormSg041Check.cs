@@ -361,9 +361,12 @@ namespace PrjStudent.Print.Sotugyosei
                 rConnection.Open();
                 strSql = $"update " + mSotugyoTable + "";
                 strSql += $" set AlfaName = '" + EscapeSqlLiteral(pAlfaName) + "'";
-                // The code is trimmed before matching, and every Sotugyo row with that code gets
-                // the new English name.
-                strSql += $" where SeitoCode ='" + EscapeSqlLiteral(pSeitoCode.Trim()) + "'";
+                // The code is trimmed before matching. As in the lookup, the name and birthday
+                // must match too, so graduates who share a code, or have none, keep their own
+                // English names.
+                strSql += $" where " + (pSeitoCode.Trim() == "" ? "(SeitoCode = '' Or SeitoCode Is Null)" : "SeitoCode ='" + EscapeSqlLiteral(pSeitoCode.Trim()) + "'");
+                strSql += $" and Name='" + EscapeSqlLiteral(_printData.Name) + "'";
+                strSql += _printData.Birthday == "" ? $" and BirthdaySeireki Is Null" : $" and BirthdaySeireki ='" + EscapeSqlLiteral(_printData.Birthday) + "'";
                 cDbW = new ClsDbSql2(strSql);
                 cDbW.pConn = rConnection;
                 cDbW.ExecNone("");
