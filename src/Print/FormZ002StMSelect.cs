@@ -1146,7 +1146,10 @@ namespace PrjStudent.Print
                         // Single quotes are doubled so a name with an apostrophe stays inside the
                         // SQL string literal.
                         strSql = strSql + " set AlfaName = '" + pDt.Rows[i]["英字名前"].ToString().Replace("'", "''") + "'";
-                        strSql = strSql + " where SeitoCode ='" + wTable.Rows[i]["生徒コード"].ToString().Trim().Replace("'", "''") + "'";
+                        strSql = strSql + " where ifnull(SeitoCode, '') ='" + wTable.Rows[i]["生徒コード"].ToString().Trim().Replace("'", "''") + "'";
+                        // Graduates may share a code, or have none, so their name and birthday
+                        // must match too.
+                        if (TableName == "Sotugyo") strSql += " and Name = '" + pDt.Rows[i]["名前"].ToString().Replace("'", "''") + "' and ifnull(BirthdaySeireki, '') = '" + pDt.Rows[i]["誕生日"].ToString().Replace("'", "''") + "'";
                         cDbW = new ClsDbSql2(strSql);
                         cDbW.pConn = conP;
                         cDbW.ExecNone("");

@@ -40,6 +40,14 @@ namespace PrjStudent.Tests
             Ui.Call(f, "btnKensaku_Click", f, EventArgs.Empty);
         });
 
+        /// <summary>Searches all graduates, names each "N" and the given column, ticks all and prints.</summary>
+        private static List<string> NameAllAndPrint(string column) => Search("", true, f =>
+        {
+            foreach (DataRow r in ((FormZ002StMSelect)f).pTable.Rows) r["英字名前"] = "N" + r[column];
+            Ui.Get<CheckBox>(f, "chkAllOn").Checked = true;
+            Ui.Call(f, "btnPrint_Click", f, EventArgs.Empty);
+        });
+
         private static string Line(string page, string item) => page.Split(new[] { item + ": " }, StringSplitOptions.None)[1].Split('\r')[0];
 
         private static string[] Pages(string preview) => preview.Split(new[] { "images: " }, StringSplitOptions.None).Where(p => p.Trim() != "").ToArray();
@@ -63,12 +71,15 @@ namespace PrjStudent.Tests
         }
 
         [Fact]
-        public void OnlyTheFoundGraduateGetsTheEnglishNameWhenOthersShareItsEmptyCode()
+        public void GraduatesSharingAnEmptyCodeEachGetTheirOwnEnglishName()
         {
             using (var db = new TestDb(Data.Concat(new[] { "update Sotugyo set SeitoCode = ''" }).ToArray()))
             {
+                const string names = "select group_concat(AlfaName) from (select AlfaName from Sotugyo order by BirthdaySeireki desc)";
+                NameAllAndPrint("名前");
+                Assert.Equal("N佐藤花子,N鈴木次郎", db.Scalar(names));
                 PrintOne(true, g => { });
-                Assert.Equal("佐藤花子:Hanako Sato,鈴木次郎:", db.Scalar("select group_concat(Name || ':' || ifnull(AlfaName, '')) from (select * from Sotugyo order by BirthdaySeireki desc)"));
+                Assert.Equal("Hanako Sato,N鈴木次郎", db.Scalar(names));
             }
         }
 
@@ -85,12 +96,7 @@ namespace PrjStudent.Tests
         {
             using (var db = new TestDb(Data))
             {
-                var shown = Search("", true, f =>
-                {
-                    foreach (DataRow r in ((FormZ002StMSelect)f).pTable.Rows) r["英字名前"] = "N" + r["生徒コード"];
-                    Ui.Get<CheckBox>(f, "chkAllOn").Checked = true;
-                    Ui.Call(f, "btnPrint_Click", f, EventArgs.Empty);
-                });
+                var shown = NameAllAndPrint("生徒コード");
 
                 Assert.Equal("NG1,NG2", db.Scalar("select group_concat(AlfaName) from (select AlfaName from Sotugyo order by SeitoCode)"));
                 Assert.Equal(new[] { "NG2 100", "NG2 101", "NG1 102", "NG1 103" }, Pages(shown[2]).Select(p => Line(p, "EnglishName") + " " + Line(p, "HakkoNoCast")).ToArray());
