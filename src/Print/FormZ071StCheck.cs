@@ -103,8 +103,8 @@ namespace PrjStudent.Print
                 wTable = cDbW.pTable.Copy();
 
                 // Each student row is repeated Busuu times so one copy prints per row. Example:
-                // one student with Busuu 3 gives three rows. Only the seven columns set below are
-                // carried into the copies.
+                // one student with Busuu 3 gives three rows. Only the columns set below, the ones
+                // read further on, are carried into the copies.
                 if (_printData.Busuu > 1)
                 {
                     DataTable wTable2 = wTable.Copy();
@@ -121,6 +121,9 @@ namespace PrjStudent.Print
                             dr["SyssekiNo"] = wTable.Rows[i]["SyssekiNo"];
                             dr["Name"] = wTable.Rows[i]["Name"];
                             dr["SeirekiBirthDay"] = wTable.Rows[i]["SeirekiBirthDay"];
+                            dr["KumiNo"] = wTable.Rows[i]["KumiNo"];
+                            dr["NyugakuNenGengo"] = wTable.Rows[i]["NyugakuNenGengo"];
+                            dr["NyugakuNen"] = wTable.Rows[i]["NyugakuNen"];
 
                             wTable2.Rows.Add(dr);
                         }
