@@ -188,9 +188,10 @@ namespace PrjStudent.SeiretuJyoken
                 switch (diaRtn)
                 {
                     case DialogResult.Yes:
-                        // The save runs before Dispose because it reads the combo box values.
+                        // The save runs before Dispose because it reads the combo box values. A
+                        // failed save keeps the screen open with the edits.
                         btnTouroku_Click(sender, e);
-                        Dispose();
+                        if (!boolModifiedFlg) Dispose();
                         break;
                     case DialogResult.No:
                         Dispose();
