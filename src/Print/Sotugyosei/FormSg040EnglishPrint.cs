@@ -96,14 +96,14 @@ namespace PrjStudent.Print.Sotugyosei
             {
                 #region SQL文の作成
                 // With no shared graduate ledger path the local database is used. Otherwise the
-                // title shows that the shared ledger is the source.
+                // title shows, once, that the shared ledger is the source.
                 if ( StaticDB.DBSotugyouPathName == null )
                 {
                     sqlcon.ConnectionString = "Data Source = " + StaticDB.DBPathName;
                 }
                 else
                 {
-                    this.Text = this.Text + " 参照先【 共有卒業台帳 】";
+                    if (!this.Text.EndsWith(" 参照先【 共有卒業台帳 】")) this.Text = this.Text + " 参照先【 共有卒業台帳 】";
                     sqlcon.ConnectionString = "Data Source = " + StaticDB.DBSotugyouPathName;
                 }
                 sqlcon.Open();
@@ -299,6 +299,7 @@ namespace PrjStudent.Print.Sotugyosei
                     //==============
                     gp._printData = pData;
                     gp.ShowDialog();
+                    gp.Dispose();
                 }
                 else
                 {
@@ -313,6 +314,7 @@ namespace PrjStudent.Print.Sotugyosei
                     // The list screen opens maximized because it can show many rows.
                     gp.WindowState = FormWindowState.Maximized;
                     gp.ShowDialog();
+                    gp.Dispose();
                 }
                 #endregion
             }
