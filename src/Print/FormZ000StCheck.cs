@@ -132,13 +132,17 @@ namespace PrjStudent.Print
             rep.Fill(new ReportDataSource(wTable));
             Printer printer = new Printer(rep.GetPages());
             // The image map is keyed by row index, so every copy of the student gets the photo.
-            printer.ImageLoaderMap.Add("image", new GdiImageLoader(FormZ002StMSelect.getImageMap(wTable)));
+            jp.co.systembase.report.renderer.ImageMap imgM = FormZ002StMSelect.getImageMap(wTable);
+            printer.ImageLoaderMap.Add("image", new GdiImageLoader(imgM));
 
             // The form is hidden, not disposed, while the modal preview is open.
             Hide();
             FmPrintPreview print = new FmPrintPreview(printer);
             print.StartUpZoomFit = true;
             print.ShowDialog();
+            print.Dispose();
+            // The photos are held open until the preview closes.
+            foreach (System.Drawing.Image img in imgM.Values) img.Dispose();
         }
 
         private void btnEnd_Click(object sender, EventArgs e)

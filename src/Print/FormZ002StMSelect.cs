@@ -730,6 +730,9 @@ namespace PrjStudent.Print
             // The preview opens zoomed to fit the page.
             preview.StartUpZoomFit = true;
             preview.ShowDialog();
+            preview.Dispose();
+            // The photos are held open until the preview closes.
+            foreach (Image img in imagemap.Values) img.Dispose();
 
             #endregion
         }

@@ -266,6 +266,7 @@ namespace PrjStudent.Print
                     wPD.Name = wTable.Rows[0]["名前"].ToString();
                     wFCheck._printData = wPD;
                     wFCheck.ShowDialog();
+                    wFCheck.Dispose();
                 }
                 else
                 {
@@ -276,6 +277,7 @@ namespace PrjStudent.Print
                     wFStm.pTable = wTable;
                     wFStm._printData = wPD;
                     wFStm.ShowDialog();
+                    wFStm.Dispose();
                 }
             }
 

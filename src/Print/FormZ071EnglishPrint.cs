@@ -357,6 +357,7 @@ namespace PrjStudent.Print
 
 					frmZ071StCheck._printData = clsPrintData;
 					frmZ071StCheck.ShowDialog();
+					frmZ071StCheck.Dispose();
 				}
 				else
 				{
@@ -369,6 +370,7 @@ namespace PrjStudent.Print
 
 					frmZ002StMSelect.WindowState = FormWindowState.Maximized;
 					frmZ002StMSelect.ShowDialog();
+					frmZ002StMSelect.Dispose();
 				}
 			}
 		}

@@ -248,6 +248,9 @@ namespace PrjStudent.Print
                 FmPrintPreview print = new FmPrintPreview(printer);
                 print.StartUpZoomFit = true;
                 print.ShowDialog();
+                print.Dispose();
+                // The photos and the seal are held open until the preview closes.
+                foreach (Image img in imgM.Values.Concat(imageMap.Values)) img.Dispose();
 
             }
             }

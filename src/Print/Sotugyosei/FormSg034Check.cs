@@ -266,6 +266,7 @@ namespace PrjStudent.Print.Sotugyosei
                 var fmPreview = new jp.co.systembase.report.renderer.gdi.FmPrintPreview(printer);
                 fmPreview.StartUpZoomFit = true;                            // 起動時に全体表示
                 fmPreview.ShowDialog();                                     // 同期呼出し
+                fmPreview.Dispose();
 
             }
 

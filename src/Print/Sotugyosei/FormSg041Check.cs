@@ -337,6 +337,7 @@ namespace PrjStudent.Print.Sotugyosei
 
                 //プレビュー画面表示
                 preview.ShowDialog();
+                preview.Dispose();
             }
         }
 
