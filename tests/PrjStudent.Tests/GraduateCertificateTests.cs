@@ -139,6 +139,8 @@ namespace PrjStudent.Tests
                 Assert.Contains("Sotugyoko: 北高校\r\nGakka: 普通科\r\nSotugyodayCast: 2024/03/01\r\nToday: \r\nG_name: 県立南高校\r\nKatei: 全日制\r\n" +
                     "G_daihyo: 山本一郎\r\nBikouPrintFlg: 1\r\nBikou01: 備考一", shown[0]);
                 Assert.Equal(new[] { "データ無し: 卒業生が見つかりません: G9" }, Ui.Run(() => Program.OpenSg034Check(31, 1, "G9")));
+                db.Exec("update Sotugyo set BirthdaySeireki = null where SeitoCode = 'G2'");   // no birthday recorded
+                Assert.Contains("Name: 鈴木次郎", Ui.Run(() => Program.OpenSg034Check(31, 1, "G2"), DialogResult.OK, f => Ui.Call(f, "btnKensaku_Click", f, EventArgs.Empty))[0]);
             }
         }
 

@@ -98,11 +98,11 @@ namespace PrjStudent.Print.Sotugyosei
                 //SQL文の作成
                 strSql = "select *";
                 strSql += " from Sotugyo";
-                // A blank student code matches rows whose SeitoCode is empty or NULL, because
-                // SeitoCode = '' alone never matches a NULL column.
+                // A blank student code or birthday matches rows where that column is empty or
+                // NULL, because = '' alone never matches a NULL column.
                 strSql += " where " + (_printData.StudentCD == "" ? "(SeitoCode = '' Or SeitoCode Is Null)" : "SeitoCode ='" + SqlEscape(_printData.StudentCD) + "'");
                 strSql += " and Name='" + SqlEscape(_printData.Name) + "'";
-                strSql += " and BirthdaySeireki='" + SqlEscape(_printData.Birthday) + "'";
+                strSql += " and " + (_printData.Birthday == "" ? "(BirthdaySeireki = '' Or BirthdaySeireki Is Null)" : "BirthdaySeireki='" + SqlEscape(_printData.Birthday) + "'");
 
                 //
                 //DB参照
