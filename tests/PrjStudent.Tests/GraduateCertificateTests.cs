@@ -73,12 +73,12 @@ namespace PrjStudent.Tests
         [Fact]
         public void GraduatesSharingAnEmptyCodeEachGetTheirOwnEnglishName()
         {
-            using (var db = new TestDb(Data.Concat(new[] { "update Sotugyo set SeitoCode = ''" }).ToArray()))
+            using (var db = new TestDb(Data.Concat(new[] { "update Sotugyo set SeitoCode = ''", "update Sotugyo set BirthdaySeireki = '' where Name = '佐藤花子'" }).ToArray()))
             {
-                const string names = "select group_concat(AlfaName) from (select AlfaName from Sotugyo order by BirthdaySeireki desc)";
+                const string names = "select group_concat(AlfaName) from (select AlfaName from Sotugyo order by Name)";
                 NameAllAndPrint("名前");
                 Assert.Equal("N佐藤花子,N鈴木次郎", db.Scalar(names));
-                PrintOne(true, g => { });
+                Assert.Contains("EnglishName: Hanako Sato", PrintOne(true, g => { })[2]);
                 Assert.Equal("Hanako Sato,N鈴木次郎", db.Scalar(names));
             }
         }

@@ -158,12 +158,12 @@ namespace PrjStudent.Print.Sotugyosei
 
                 strSql = $"select *";
                 strSql += $" from Sotugyo";
-                // The match is by code, name and birthday together. An empty student code matches
-                // rows whose SeitoCode is empty or NULL, and an empty birthday matches only NULL
-                // BirthdaySeireki, so blank fields never compare against the literal ''.
+                // The match is by code, name and birthday together. An empty student code or
+                // birthday matches rows where that column is empty or NULL, because = '' alone
+                // never matches a NULL column.
                 strSql += $" where " + (_printData.StudentCD == "" ? "(SeitoCode = '' Or SeitoCode Is Null)" : "SeitoCode ='" + EscapeSqlLiteral(_printData.StudentCD) + "'");
                 strSql += $" and Name='" + EscapeSqlLiteral(_printData.Name) + "'";
-                string str6 = _printData.Birthday == "" ? $" and BirthdaySeireki Is Null" : $" and BirthdaySeireki ='" + EscapeSqlLiteral(_printData.Birthday) + "'";
+                string str6 = _printData.Birthday == "" ? $" and (BirthdaySeireki = '' Or BirthdaySeireki Is Null)" : $" and BirthdaySeireki ='" + EscapeSqlLiteral(_printData.Birthday) + "'";
                 strSql += $"" + str6 + "";
                 //2022/11/20 Upd CorePort対応 コンストラクタをSelect文書き換える方式で統一.
                 cDbW = new ClsDbSql2(strSql);
@@ -367,7 +367,7 @@ namespace PrjStudent.Print.Sotugyosei
                 // English names.
                 strSql += $" where " + (pSeitoCode.Trim() == "" ? "(SeitoCode = '' Or SeitoCode Is Null)" : "SeitoCode ='" + EscapeSqlLiteral(pSeitoCode.Trim()) + "'");
                 strSql += $" and Name='" + EscapeSqlLiteral(_printData.Name) + "'";
-                strSql += _printData.Birthday == "" ? $" and BirthdaySeireki Is Null" : $" and BirthdaySeireki ='" + EscapeSqlLiteral(_printData.Birthday) + "'";
+                strSql += _printData.Birthday == "" ? $" and (BirthdaySeireki = '' Or BirthdaySeireki Is Null)" : $" and BirthdaySeireki ='" + EscapeSqlLiteral(_printData.Birthday) + "'";
                 cDbW = new ClsDbSql2(strSql);
                 cDbW.pConn = rConnection;
                 cDbW.ExecNone("");
