@@ -158,13 +158,7 @@ namespace PrjStudent.Print.Sotugyosei
 
                 strSql = $"select *";
                 strSql += $" from Sotugyo";
-                // The match is by code, name and birthday together. An empty student code or
-                // birthday matches rows where that column is empty or NULL, because = '' alone
-                // never matches a NULL column.
-                strSql += $" where " + (_printData.StudentCD == "" ? "(SeitoCode = '' Or SeitoCode Is Null)" : "SeitoCode ='" + EscapeSqlLiteral(_printData.StudentCD) + "'");
-                strSql += $" and Name='" + EscapeSqlLiteral(_printData.Name) + "'";
-                string str6 = _printData.Birthday == "" ? $" and (BirthdaySeireki = '' Or BirthdaySeireki Is Null)" : $" and BirthdaySeireki ='" + EscapeSqlLiteral(_printData.Birthday) + "'";
-                strSql += $"" + str6 + "";
+                strSql += GraduateWhere(_printData.StudentCD);
                 //2022/11/20 Upd CorePort対応 コンストラクタをSelect文書き換える方式で統一.
                 cDbW = new ClsDbSql2(strSql);
                 cDbW.pConn = sConnection;
@@ -362,18 +356,29 @@ namespace PrjStudent.Print.Sotugyosei
                 rConnection.Open();
                 strSql = $"update " + mSotugyoTable + "";
                 strSql += $" set AlfaName = '" + EscapeSqlLiteral(pAlfaName) + "'";
-                // The code is trimmed before matching. As in the lookup, the name and birthday
-                // must match too, so graduates who share a code, or have none, keep their own
-                // English names.
-                strSql += $" where " + (pSeitoCode.Trim() == "" ? "(SeitoCode = '' Or SeitoCode Is Null)" : "SeitoCode ='" + EscapeSqlLiteral(pSeitoCode.Trim()) + "'");
-                strSql += $" and Name='" + EscapeSqlLiteral(_printData.Name) + "'";
-                strSql += _printData.Birthday == "" ? $" and (BirthdaySeireki = '' Or BirthdaySeireki Is Null)" : $" and BirthdaySeireki ='" + EscapeSqlLiteral(_printData.Birthday) + "'";
+                // The code is trimmed before matching. The same graduate as in the lookup is
+                // matched, so graduates who share a code, or have none, keep their own English
+                // names.
+                strSql += GraduateWhere(pSeitoCode.Trim());
                 cDbW = new ClsDbSql2(strSql);
                 cDbW.pConn = rConnection;
                 cDbW.ExecNone("");
                 MessageBox.Show("選択生徒の" + pMes + "データ（英字名前）を更新しました。", "確認", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
             }
+        }
+
+        /// <summary>
+        /// The where clause for this graduate, shared by the lookup and the English-name update.
+        /// </summary>
+        private string GraduateWhere(string code)
+        {
+            // The match is by code, name and birthday together. An empty student code or
+            // birthday matches rows where that column is empty or NULL, because = '' alone
+            // never matches a NULL column.
+            string str6 = _printData.Birthday == "" ? $" and (BirthdaySeireki = '' Or BirthdaySeireki Is Null)" : $" and BirthdaySeireki ='" + EscapeSqlLiteral(_printData.Birthday) + "'";
+            return $" where " + (code == "" ? "(SeitoCode = '' Or SeitoCode Is Null)" : "SeitoCode ='" + EscapeSqlLiteral(code) + "'")
+                + $" and Name='" + EscapeSqlLiteral(_printData.Name) + "'" + str6;
         }
 
         /// <summary>
