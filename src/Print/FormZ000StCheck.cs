@@ -79,6 +79,22 @@ namespace PrjStudent.Print
             wTable.Columns.Add("HakkoNoCast", typeof(string));
             wTable.Columns.Add("SotugyodayCast", typeof(DateTime));
 
+            bool flg = false;
+            int setNo = 0;
+            if (_printData.PrtHakko && _printData.HakkoNo != null)
+            {
+                try
+                {
+                    setNo = int.Parse(_printData.HakkoNo);
+                    flg = true;
+                }
+                catch (FormatException)
+                {
+                    setNo = 0;
+                    flg = false;
+                }
+            }
+
             for (int i = 0; i < wTable.Rows.Count; i++)
             {
                 DateTime r;
@@ -86,21 +102,6 @@ namespace PrjStudent.Print
                 DateTime.TryParse(wTable.Rows[i]["SeirekiBirthDay"].ToString(), out r);
                 wTable.Rows[i]["SeirekiBirthDayCast"] = r;
 
-                bool flg = false;
-                int setNo = 0;
-                if (_printData.PrtHakko && _printData.HakkoNo != null)
-                {
-                    try
-                    {
-                        setNo = int.Parse(_printData.HakkoNo);
-                        flg = true;
-                    }
-                    catch (FormatException)
-                    {
-                        setNo = 0;
-                        flg = false;
-                    }
-                }
                 // Issue numbers count up from HakkoNo by row index, one per copy. When HakkoNo does
                 // not parse, the column is left null.
                 if (flg) { wTable.Rows[i]["HakkoNoCast"] = (setNo + i).ToString(); } else { wTable.Rows[i]["HakkoNoCast"] = null; }
