@@ -108,7 +108,7 @@ namespace PrjStudent.Print
                 else
                 {
                     // 卒業生の場合
-                    SokugyoseiArrange();
+                    SotugyoseiArrange();
                     printData.ReportNo = 42;
                 }
 
@@ -162,7 +162,7 @@ namespace PrjStudent.Print
         /// <summary>
         ///卒業生テーブルを調整する
         /// </summary>
-        private void SokugyoseiArrange()
+        private void SotugyoseiArrange()
         {
             //調整後データ格納用　出生年月日
             wTable.Columns.Add("BirthdaySeirekiCast", typeof(DateTime));
