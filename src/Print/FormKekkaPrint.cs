@@ -128,8 +128,7 @@ namespace PrjStudent.Print
                 Sotugyo.ClsPrintGlobal.PrintData_SpaceToNull(wTable);
 
                 rpt.Fill(new ReportDataSource(wTable));
-                var ppPages = rpt.GetPages();
-                var printer = new jp.co.systembase.report.renderer.gdi.Printer(ppPages);
+                var printer = new jp.co.systembase.report.renderer.gdi.Printer(rpt.GetPages());
                 var printPreview = new jp.co.systembase.report.renderer.gdi.FmPrintPreview(printer);
                 printPreview.StartUpZoomFit = true;
                 printPreview.ShowDialog();
