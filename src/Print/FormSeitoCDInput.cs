@@ -102,8 +102,7 @@ namespace PrjStudent.Print
                 list.Add(ClsDbSql.SqlEescape(row["SeitoCode"].ToString()));
             }
 
-            string[] codes = list.ToArray();
-            string seitoCodeList = string.Join(",", codes);
+            string seitoCodeList = string.Join(",", list);
 
             // 入力された生徒コードをもとにＤ B情報取得
             string WhereString = " where SeitoCode in(" + seitoCodeList + ")";
