@@ -285,7 +285,7 @@ namespace PrjStudent.Print
         /// <summary>
         /// 処理内容　： Validateチェック
         /// </summary>
-        private void GridviewValitateChk()
+        private void GridviewValidateChk()
         {
             if (!this.Validate())
             {
@@ -301,7 +301,7 @@ namespace PrjStudent.Print
         /// <param name="e"></param>
         private void dataGridViewEx1_Leave(object sender, EventArgs e)
         {
-            GridviewValitateChk();
+            GridviewValidateChk();
         }
 
         #endregion
