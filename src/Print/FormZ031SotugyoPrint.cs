@@ -25,7 +25,7 @@ namespace PrjStudent.Print
         private String ToKoumoku;
         private Lib.ClsDbSql2 cDbW = new Lib.ClsDbSql2();
         private DataTable wTable = new DataTable();
-        private int chek = 0;
+        private int dbChkFlg = 0;
         #endregion
 
         private void lblComment4_Click(object sender, EventArgs e)
@@ -140,7 +140,7 @@ namespace PrjStudent.Print
                
                 #region SQL文作成
                 //SQL文作成
-                chek = 0;
+                dbChkFlg = 0;
                 // The Japanese column aliases are read back by name further down (生徒コード, 学年, 学科,
                 // 誕生日, 名前) and are also on the table handed on, so keep them in step.
                 strSql = "select SeitoCode as 生徒コード,Gakka as 学科,Gakunen as 学年,Class as クラス";
@@ -292,10 +292,10 @@ namespace PrjStudent.Print
         /// 
         private void Setuzokusi()
         {
-            if (chek == 0)
+            if (dbChkFlg == 0)
             {
                 strSql = strSql + " where ";
-                chek = 1;
+                dbChkFlg = 1;
             }
             else
             {
