@@ -113,17 +113,17 @@ namespace PrjStudent.Print
         {
             // Strips the mask's slashes so a field with no digits typed ends up as an empty
             // string.
-            string x001 = this.msk00HakkoDate.Text.Replace("/", "").Trim();
+            string wHakkoDate = this.msk00HakkoDate.Text.Replace("/", "").Trim();
             // The issue date is required only when it is set to print. The expected graduation
             // date is always required.
-            if ((x001 == "") && (chk01Hakko.Checked))
+            if ((wHakkoDate == "") && (chk01Hakko.Checked))
             {
                 MessageBox.Show("発行日付が設定されていません", "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
-            string x002 = this.msk01SotugyoYoteiDate.Text.Replace("/", "").Trim();
-            if (x002 == "")
+            string wSotugyoYoteiDate = this.msk01SotugyoYoteiDate.Text.Replace("/", "").Trim();
+            if (wSotugyoYoteiDate == "")
             {
                 MessageBox.Show("卒業予定日が設定されていません", "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
