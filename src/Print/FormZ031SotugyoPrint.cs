@@ -70,17 +70,17 @@ namespace PrjStudent.Print
             }
             // Default for any course value the switch below does not list. Listed courses
             // overwrite it.
-            string semi = year.ToString() + "/" + ClsGlobalVar._sotuMonth_Zenki.ToString("00") + "/" + ClsGlobalVar._sotuDay_Zenki.ToString("00");
-            this.msk01SotugyoYoteiDate.Text = Lib.ClsUtility.SeirekiToWarekiSlash(semi);
-            this.txt07SotugyoYoteiWareki.Text = Lib.ClsUtility.GetTodayGengoShortName(semi);
+            string wSotugyoYMD = year.ToString() + "/" + ClsGlobalVar._sotuMonth_Zenki.ToString("00") + "/" + ClsGlobalVar._sotuDay_Zenki.ToString("00");
+            this.msk01SotugyoYoteiDate.Text = Lib.ClsUtility.SeirekiToWarekiSlash(wSotugyoYMD);
+            this.txt07SotugyoYoteiWareki.Text = Lib.ClsUtility.GetTodayGengoShortName(wSotugyoYMD);
             switch (ClsGlobalVar._course)
             {
                 case "":
                 case "全日制":
                     gb_SotugyouKubun.Visible = false;
-                    semi = year.ToString() + "/" + ClsGlobalVar._sotuMonth_Zenki.ToString("00") + "/" + ClsGlobalVar._sotuDay_Zenki.ToString("00");
-                    this.msk01SotugyoYoteiDate.Text = Lib.ClsUtility.SeirekiToWarekiSlash(semi);
-                    this.txt07SotugyoYoteiWareki.Text = Lib.ClsUtility.GetTodayGengoShortName(semi);
+                    wSotugyoYMD = year.ToString() + "/" + ClsGlobalVar._sotuMonth_Zenki.ToString("00") + "/" + ClsGlobalVar._sotuDay_Zenki.ToString("00");
+                    this.msk01SotugyoYoteiDate.Text = Lib.ClsUtility.SeirekiToWarekiSlash(wSotugyoYMD);
+                    this.txt07SotugyoYoteiWareki.Text = Lib.ClsUtility.GetTodayGengoShortName(wSotugyoYMD);
                     break;
                 case "定時制":
                 case "通信制":
@@ -90,14 +90,14 @@ namespace PrjStudent.Print
                     gb_SotugyouKubun.Visible = true;
                     if (rd_Zenki.Checked)
                     {
-                        semi = year.ToString() + "/" + ClsGlobalVar._sotuMonth_Zenki.ToString("00") + "/" + ClsGlobalVar._sotuDay_Zenki.ToString("00");
+                        wSotugyoYMD = year.ToString() + "/" + ClsGlobalVar._sotuMonth_Zenki.ToString("00") + "/" + ClsGlobalVar._sotuDay_Zenki.ToString("00");
                     }
                     else
                     {
-                        semi = year.ToString() + "/" + ClsGlobalVar._sotuMonth_Kouki.ToString("00") + "/" + ClsGlobalVar._sotuDay_Kouki.ToString("00");
+                        wSotugyoYMD = year.ToString() + "/" + ClsGlobalVar._sotuMonth_Kouki.ToString("00") + "/" + ClsGlobalVar._sotuDay_Kouki.ToString("00");
                     }
-                    this.msk01SotugyoYoteiDate.Text = Lib.ClsUtility.SeirekiToWarekiSlash(semi);
-                    this.txt07SotugyoYoteiWareki.Text = Lib.ClsUtility.GetTodayGengoShortName(semi);
+                    this.msk01SotugyoYoteiDate.Text = Lib.ClsUtility.SeirekiToWarekiSlash(wSotugyoYMD);
+                    this.txt07SotugyoYoteiWareki.Text = Lib.ClsUtility.GetTodayGengoShortName(wSotugyoYMD);
                     break;
                 default:
                     break;
