@@ -999,9 +999,9 @@ namespace PrjStudent.Print
                     if (e.RowIndex != -1 && e.ColumnIndex != 8 && e.ColumnIndex != 11)      //英字名前と英字国籍
                     {
                         // MultiSelect is off, so at most the clicked row is in SelectedRows.
-                        foreach (DataGridViewRow itemx in dataGridViewEx1.SelectedRows)
+                        foreach (DataGridViewRow item in dataGridViewEx1.SelectedRows)
                         {
-                            dataGridViewEx1.Rows[itemx.Index].Cells[0].Value = !(bool)dataGridViewEx1.Rows[itemx.Index].Cells[0].Value;
+                            dataGridViewEx1.Rows[item.Index].Cells[0].Value = !(bool)dataGridViewEx1.Rows[item.Index].Cells[0].Value;
                         }
                         CntLblUpdate();
                     }
@@ -1009,9 +1009,9 @@ namespace PrjStudent.Print
                 default:
                     if (e.RowIndex != -1)
                     {
-                        foreach (DataGridViewRow itemy in dataGridViewEx1.SelectedRows)
+                        foreach (DataGridViewRow item in dataGridViewEx1.SelectedRows)
                         {
-                            dataGridViewEx1.Rows[itemy.Index].Cells[0].Value = !(bool)dataGridViewEx1.Rows[itemy.Index].Cells[0].Value;
+                            dataGridViewEx1.Rows[item.Index].Cells[0].Value = !(bool)dataGridViewEx1.Rows[item.Index].Cells[0].Value;
                         }
                         CntLblUpdate();
                     }
