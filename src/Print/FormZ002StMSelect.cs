@@ -919,9 +919,6 @@ namespace PrjStudent.Print
             {
                 string imgPath = "";
 
-                int num = 0;
-                bool isNumeric = int.TryParse(PrTbl.Rows[i]["SeitoCode"].ToString(), out num);
-
                 if (!string.IsNullOrEmpty(PrTbl.Rows[i]["SeitoCode"].ToString()))
                 {
 
