@@ -376,9 +376,9 @@ namespace PrjStudent.Print.Sotugyosei
             // The match is by code, name and birthday together. An empty student code or
             // birthday matches rows where that column is empty or NULL, because = '' alone
             // never matches a NULL column.
-            string str6 = _printData.Birthday == "" ? $" and (BirthdaySeireki = '' Or BirthdaySeireki Is Null)" : $" and BirthdaySeireki ='" + EscapeSqlLiteral(_printData.Birthday) + "'";
+            string wBirthdayWhere = _printData.Birthday == "" ? $" and (BirthdaySeireki = '' Or BirthdaySeireki Is Null)" : $" and BirthdaySeireki ='" + EscapeSqlLiteral(_printData.Birthday) + "'";
             return $" where " + (code == "" ? "(SeitoCode = '' Or SeitoCode Is Null)" : "SeitoCode ='" + EscapeSqlLiteral(code) + "'")
-                + $" and Name='" + EscapeSqlLiteral(_printData.Name) + "'" + str6;
+                + $" and Name='" + EscapeSqlLiteral(_printData.Name) + "'" + wBirthdayWhere;
         }
 
         /// <summary>
