@@ -238,7 +238,7 @@ namespace PrjStudent.Print.Sotugyosei
 
                     if (_printData.ReportNo == 51)
                     {
-                        bool wJob = false;
+                        bool wHakkoFlg = false;
                         int wHakko = 0;
                         //2022/05/11 修正履歴：　No.3581対応
                         //2022/06/17 修正履歴：差込時のみ発行番号印刷するよう修正
@@ -247,16 +247,16 @@ namespace PrjStudent.Print.Sotugyosei
                             try
                             {
                                 wHakko = Int32.Parse(_printData.HakkoNo);
-                                wJob = true; //stringからintへの変換成功
+                                wHakkoFlg = true; //stringからintへの変換成功
                             }
                             catch (FormatException)
                             {
                                 wHakko = 0;
-                                wJob = false; //stringからintへの変換失敗
+                                wHakkoFlg = false; //stringからintへの変換失敗
                             }
                         }
 
-                        if (wJob)
+                        if (wHakkoFlg)
                         {
                             // Serial numbers rise by row index across all copies. For example,
                             // HakkoNo "100" with 3 rows gives 100, 101 and 102. A non-numeric
