@@ -191,9 +191,9 @@ namespace PrjStudent.Print.Sotugyosei
                         {
                             wTable.Rows[j]["HakkoNoCast"] = null;
                         }
-                        DateTime Dayy; //卒業日を西暦で見れるように変換
-                        DateTime.TryParse(wTable.Rows[j]["SotugyoYMDSeireki"].ToString(), out Dayy);
-                        wTable.Rows[j]["SotugyodayCast"] = Dayy;
+                        DateTime SotugyoDay; //卒業日を西暦で見れるように変換
+                        DateTime.TryParse(wTable.Rows[j]["SotugyoYMDSeireki"].ToString(), out SotugyoDay);
+                        wTable.Rows[j]["SotugyodayCast"] = SotugyoDay;
                     }
                 }
 
