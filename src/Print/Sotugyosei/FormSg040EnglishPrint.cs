@@ -13,7 +13,7 @@ namespace PrjStudent.Print.Sotugyosei
 {
     public partial class FormSg040EnglishPrint : Form
     {
-        #region インスタンス СetDataBase
+        #region インスタンス CetDataBase
         string strSql;
 
         //クラス内で受け渡しする時に使用
