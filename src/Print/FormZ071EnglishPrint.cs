@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Lib=PrjStudent.Lib;
-using Galtenex=PrjStudent.Lib.ClsUtility;
 using Ctl=PrjStudent.ctl;
 using System.Data.SQLite;
 using PrjStudent.Lib;
@@ -90,9 +89,9 @@ namespace PrjStudent.Print
 
 			//発行年月日を和暦処理（初期表示処理）
 			msk00HakkoDate.Text =
-				Galtenex.SeirekiToWarekiSlash(Galtenex.GetTodayYMD());
+				ClsUtility.SeirekiToWarekiSlash(ClsUtility.GetTodayYMD());
 			txt06HakkoWareki.Text =
-				Galtenex.GetTodayGengoShortName(Galtenex.GetTodayYMD());
+				ClsUtility.GetTodayGengoShortName(ClsUtility.GetTodayYMD());
 
 			//卒業予定日を和暦処理（初期表示処理）
 			int nendo;
@@ -104,18 +103,18 @@ namespace PrjStudent.Print
 			// Set before the switch so a course value matching no case still gets the first-term
 			// date.
 			wJasuiri = nendo.ToString() + "/" + ClsGlobalVar._sotuMonth_Zenki.ToString("00") + "/" + ClsGlobalVar._sotuDay_Zenki.ToString("00");
-			this.msk01SotugyoYoteiDate.Text = Galtenex.SeirekiToWarekiSlash(wJasuiri);
+			this.msk01SotugyoYoteiDate.Text = ClsUtility.SeirekiToWarekiSlash(wJasuiri);
 			this.txt07SotugyoYoteiWareki.Text =
-				Galtenex.GetTodayGengoShortName(wJasuiri);
+				ClsUtility.GetTodayGengoShortName(wJasuiri);
 			switch (ClsGlobalVar._course)
 			{
 				case "":
 				case "全日制":
 					this.gb_SotugyouKubun.Visible = false;
 					wJasuiri = nendo.ToString() + "/" + ClsGlobalVar._sotuMonth_Zenki.ToString("00") + "/" + ClsGlobalVar._sotuDay_Zenki.ToString("00");
-					this.msk01SotugyoYoteiDate.Text = Galtenex.SeirekiToWarekiSlash(wJasuiri);
+					this.msk01SotugyoYoteiDate.Text = ClsUtility.SeirekiToWarekiSlash(wJasuiri);
 					this.txt07SotugyoYoteiWareki.Text =
-						Galtenex.GetTodayGengoShortName(wJasuiri);
+						ClsUtility.GetTodayGengoShortName(wJasuiri);
 					break;
 				case "通信制":
 				case "定時制":
@@ -125,16 +124,16 @@ namespace PrjStudent.Print
 					if(rd_Zenki.Checked ==true)
 					{
 						wJasuiri = nendo.ToString() + "/" + ClsGlobalVar._sotuMonth_Zenki.ToString("00") + "/" + ClsGlobalVar._sotuDay_Zenki.ToString("00");
-						this.msk01SotugyoYoteiDate.Text = Galtenex.SeirekiToWarekiSlash(wJasuiri);
+						this.msk01SotugyoYoteiDate.Text = ClsUtility.SeirekiToWarekiSlash(wJasuiri);
 						this.txt07SotugyoYoteiWareki.Text =
-							Galtenex.GetTodayGengoShortName(wJasuiri);
+							ClsUtility.GetTodayGengoShortName(wJasuiri);
 					}
 					else
 					{
 						wJasuiri = nendo.ToString() + "/" + ClsGlobalVar._sotuMonth_Kouki.ToString("00") + "/" + ClsGlobalVar._sotuDay_Kouki.ToString("00");
-						this.msk01SotugyoYoteiDate.Text = Galtenex.SeirekiToWarekiSlash(wJasuiri);
+						this.msk01SotugyoYoteiDate.Text = ClsUtility.SeirekiToWarekiSlash(wJasuiri);
 						this.txt07SotugyoYoteiWareki.Text =
-							Galtenex.GetTodayGengoShortName(wJasuiri);
+							ClsUtility.GetTodayGengoShortName(wJasuiri);
 					}
 					break;
 			}
@@ -264,19 +263,19 @@ namespace PrjStudent.Print
 				// 卒業証明書
 				clsPrintData.HakkoNo = this.txt08HakkoNo.Text;
 				string wWago;
-				wWago = Galtenex.GetGengoShortNameToWago(this.txt06HakkoWareki.Text);
+				wWago = ClsUtility.GetGengoShortNameToWago(this.txt06HakkoWareki.Text);
 				// The era letter is turned into its era name and joined to the yy/MM/dd mask text,
 				// then stored as a Western yyyy/MM/dd string.
-				clsPrintData.HakkoYMD = Galtenex.WarekiToSeireki(wWago + msk00HakkoDate.Text).ToString("yyyy/MM/dd");
+				clsPrintData.HakkoYMD = ClsUtility.WarekiToSeireki(wWago + msk00HakkoDate.Text).ToString("yyyy/MM/dd");
 				clsPrintData.PrtHakko = chk00HakkoNo.Checked;
 				clsPrintData.PrtHakkoYMD = chk01Hakko.Checked;
 				clsPrintData.Prtkoucyo = chk02Koucyo.Checked;
 
 				// 前期卒業証明書
-				clsPrintData.GengoDay = Galtenex.GetTodayGengo();
+				clsPrintData.GengoDay = ClsUtility.GetTodayGengo();
 				string wWago2;
-				wWago2 = Galtenex.GetGengoShortNameToWago(this.txt07SotugyoYoteiWareki.Text);
-				string wSotugyoYMD = Galtenex.WarekiToSeireki(wWago2 + this.msk01SotugyoYoteiDate.Text).ToString("yyyy/MM/dd");
+				wWago2 = ClsUtility.GetGengoShortNameToWago(this.txt07SotugyoYoteiWareki.Text);
+				string wSotugyoYMD = ClsUtility.WarekiToSeireki(wWago2 + this.msk01SotugyoYoteiDate.Text).ToString("yyyy/MM/dd");
 				clsPrintData.SotugyoYMD = wSotugyoYMD;
 
 				//卒業年月日（英語表記　変換
@@ -437,12 +436,12 @@ namespace PrjStudent.Print
 
 			// 和暦をwareki入力値とあてはめ
 			string wGengo;
-			wGengo = Galtenex.GetGengoShortNameToWago(txt06HakkoWareki.Text);
+			wGengo = ClsUtility.GetGengoShortNameToWago(txt06HakkoWareki.Text);
 			// An era letter that gives no era name skips the date check entirely.
 			if (wGengo == "") { return; }
 
 			//適正な日付化をチェック
-			if (Galtenex.WarekiDateChk(
+			if (ClsUtility.WarekiDateChk(
 				wGengo + msk00HakkoDate.Text) == false)
 			{
 				MessageBox.Show("発行日付の入力が誤っています",
@@ -464,12 +463,12 @@ namespace PrjStudent.Print
 
 			// 和暦をwareki入力値とあてはめ
 			string wGengo;
-			wGengo = Galtenex.GetGengoShortNameToWago(txt07SotugyoYoteiWareki.Text);
+			wGengo = ClsUtility.GetGengoShortNameToWago(txt07SotugyoYoteiWareki.Text);
 			// An era letter that gives no era name skips the date check entirely.
 			if (wGengo == "") { return; }
 
 			//適正な日付化をチェック
-			if (Galtenex.WarekiDateChk(
+			if (ClsUtility.WarekiDateChk(
 				wGengo + msk01SotugyoYoteiDate.Text) == false)
 			{
 				MessageBox.Show("卒業予定日の入力が誤っています",
