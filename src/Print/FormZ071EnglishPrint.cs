@@ -99,22 +99,22 @@ namespace PrjStudent.Print
 			// onward gives next year; in May the default date is next year's, in February this
 			// year's.
 			if (DateTime.Now.Month < 4) nendo = DateTime.Now.Year ; else nendo = DateTime.Now.AddYears(1).Year;   //３月までなら今年、４月以降なら来年の卒業
-			string wJasuiri;
+			string wSotugyoYMD;
 			// Set before the switch so a course value matching no case still gets the first-term
 			// date.
-			wJasuiri = nendo.ToString() + "/" + ClsGlobalVar._sotuMonth_Zenki.ToString("00") + "/" + ClsGlobalVar._sotuDay_Zenki.ToString("00");
-			this.msk01SotugyoYoteiDate.Text = ClsUtility.SeirekiToWarekiSlash(wJasuiri);
+			wSotugyoYMD = nendo.ToString() + "/" + ClsGlobalVar._sotuMonth_Zenki.ToString("00") + "/" + ClsGlobalVar._sotuDay_Zenki.ToString("00");
+			this.msk01SotugyoYoteiDate.Text = ClsUtility.SeirekiToWarekiSlash(wSotugyoYMD);
 			this.txt07SotugyoYoteiWareki.Text =
-				ClsUtility.GetTodayGengoShortName(wJasuiri);
+				ClsUtility.GetTodayGengoShortName(wSotugyoYMD);
 			switch (ClsGlobalVar._course)
 			{
 				case "":
 				case "全日制":
 					this.gb_SotugyouKubun.Visible = false;
-					wJasuiri = nendo.ToString() + "/" + ClsGlobalVar._sotuMonth_Zenki.ToString("00") + "/" + ClsGlobalVar._sotuDay_Zenki.ToString("00");
-					this.msk01SotugyoYoteiDate.Text = ClsUtility.SeirekiToWarekiSlash(wJasuiri);
+					wSotugyoYMD = nendo.ToString() + "/" + ClsGlobalVar._sotuMonth_Zenki.ToString("00") + "/" + ClsGlobalVar._sotuDay_Zenki.ToString("00");
+					this.msk01SotugyoYoteiDate.Text = ClsUtility.SeirekiToWarekiSlash(wSotugyoYMD);
 					this.txt07SotugyoYoteiWareki.Text =
-						ClsUtility.GetTodayGengoShortName(wJasuiri);
+						ClsUtility.GetTodayGengoShortName(wSotugyoYMD);
 					break;
 				case "通信制":
 				case "定時制":
@@ -123,17 +123,17 @@ namespace PrjStudent.Print
 					this.gb_SotugyouKubun.Visible = true;
 					if(rd_Zenki.Checked ==true)
 					{
-						wJasuiri = nendo.ToString() + "/" + ClsGlobalVar._sotuMonth_Zenki.ToString("00") + "/" + ClsGlobalVar._sotuDay_Zenki.ToString("00");
-						this.msk01SotugyoYoteiDate.Text = ClsUtility.SeirekiToWarekiSlash(wJasuiri);
+						wSotugyoYMD = nendo.ToString() + "/" + ClsGlobalVar._sotuMonth_Zenki.ToString("00") + "/" + ClsGlobalVar._sotuDay_Zenki.ToString("00");
+						this.msk01SotugyoYoteiDate.Text = ClsUtility.SeirekiToWarekiSlash(wSotugyoYMD);
 						this.txt07SotugyoYoteiWareki.Text =
-							ClsUtility.GetTodayGengoShortName(wJasuiri);
+							ClsUtility.GetTodayGengoShortName(wSotugyoYMD);
 					}
 					else
 					{
-						wJasuiri = nendo.ToString() + "/" + ClsGlobalVar._sotuMonth_Kouki.ToString("00") + "/" + ClsGlobalVar._sotuDay_Kouki.ToString("00");
-						this.msk01SotugyoYoteiDate.Text = ClsUtility.SeirekiToWarekiSlash(wJasuiri);
+						wSotugyoYMD = nendo.ToString() + "/" + ClsGlobalVar._sotuMonth_Kouki.ToString("00") + "/" + ClsGlobalVar._sotuDay_Kouki.ToString("00");
+						this.msk01SotugyoYoteiDate.Text = ClsUtility.SeirekiToWarekiSlash(wSotugyoYMD);
 						this.txt07SotugyoYoteiWareki.Text =
-							ClsUtility.GetTodayGengoShortName(wJasuiri);
+							ClsUtility.GetTodayGengoShortName(wSotugyoYMD);
 					}
 					break;
 			}
