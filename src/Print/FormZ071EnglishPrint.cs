@@ -280,10 +280,10 @@ namespace PrjStudent.Print
 
 				//卒業年月日（英語表記　変換
 				CultureInfo culThEN = new CultureInfo("en-US");
-				DateTime wA = System.DateTime.ParseExact(wSotugyoYMD, "yyyy/MM/dd", null);
+				DateTime wSotugyoDay = System.DateTime.ParseExact(wSotugyoYMD, "yyyy/MM/dd", null);
 				// A date stored as yyyy/03/01 becomes "March 1,yyyy", with no space after the
 				// comma.
-				clsPrintData.e_SotugyoYMD = wA.ToString("MMMM d,yyyy", culThEN);
+				clsPrintData.e_SotugyoYMD = wSotugyoDay.ToString("MMMM d,yyyy", culThEN);
 
 
 				// 課程
