@@ -279,11 +279,11 @@ namespace PrjStudent.Print
 				clsPrintData.SotugyoYMD = wSotugyoYMD;
 
 				//卒業年月日（英語表記　変換
-				CultureInfo culThEN = new CultureInfo("en-US");
+				CultureInfo culEnUS = new CultureInfo("en-US");
 				DateTime wSotugyoDay = System.DateTime.ParseExact(wSotugyoYMD, "yyyy/MM/dd", null);
 				// A date stored as yyyy/03/01 becomes "March 1,yyyy", with no space after the
 				// comma.
-				clsPrintData.e_SotugyoYMD = wSotugyoDay.ToString("MMMM d,yyyy", culThEN);
+				clsPrintData.e_SotugyoYMD = wSotugyoDay.ToString("MMMM d,yyyy", culEnUS);
 
 
 				// 課程
