@@ -301,7 +301,7 @@ namespace PrjStudent.Print
 				clsPrintData.G_citizenship = "Japanese";       //国籍
 
 				// 英字変換済課程
-				clsPrintData.e_Katei	= Lib.ClsKatei.KateiAlfaConv(ClsGlobalVar._course.ToString());
+				clsPrintData.e_Katei	= Lib.ClsKatei.KateiAlfaConv(ClsGlobalVar._course);
 
 				//印刷部数
 				clsPrintData.Busuu = Int32.Parse(numBusuu.Value.ToString());
