@@ -310,9 +310,9 @@ namespace PrjStudent.Print
 				// 卒業証明書所定文書対応分
 				// 備考読み込み
 				//--------------------------------------------------------
-				Sotugyo.ClsSotuSyoumeiBunshoDB cSoutyousyoumeiBunshoDB = new ClsSotuSyoumeiBunshoDB();
+				Sotugyo.ClsSotuSyoumeiBunshoDB cSotuSyoumeiBunshoDB = new ClsSotuSyoumeiBunshoDB();
 				// Runs before the remark values are read from ClsGlobalVar below.
-				cSoutyousyoumeiBunshoDB.GetDBBunshoData("2");
+				cSotuSyoumeiBunshoDB.GetDBBunshoData("2");
 
 				// 備考印刷フラグ
 				clsPrintData.SotuSyoumei_BikouPrint		=	ClsGlobalVar._sotuSyoumei_BikouPrintFlag;       
