@@ -262,8 +262,7 @@ namespace PrjStudent.Print
         private static jp.co.systembase.report.renderer.ImageMap getImageMap(DataTable PrTbl)
         {
             jp.co.systembase.report.renderer.ImageMap imgM = new jp.co.systembase.report.renderer.ImageMap();
-            string DBPathSizu = Path.GetDirectoryName(StaticDB.DBPathName);
-            string picPath = Path.Combine(DBPathSizu, "Pic");
+            string picPath = Path.Combine(Path.GetDirectoryName(StaticDB.DBPathName), "Pic");
             // Creates the photo folder when absent, so a first run finds it empty instead of
             // failing.
             if (!Directory.Exists(picPath)) { Directory.CreateDirectory(picPath); }
