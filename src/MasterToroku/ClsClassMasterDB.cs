@@ -276,19 +276,17 @@ namespace PrjStudent.MasterToroku
                             SotugyouKubun = row["SotugyouKubun"].ToString();
                         }
 
-                        SQLiteCommand cmd;
-                        SQLiteCommand cmd2 = new SQLiteCommand(cn);
-                        cmd2.CommandText = "UPDATE SeitoDaicyo SET " +
-                                               "SotugyouKubunCD = @SotugyouKubunCD, " +
-                                               "SotugyouKubun = @SotugyouKubun, " +
-                                               "SyosyoNo = null " +
-                                           "WHERE SeitoCode = @SeitoCode";
-                        cmd2.Parameters.AddWithValue("@SotugyouKubunCD", SotugyouKubunCD);
-                        cmd2.Parameters.AddWithValue("@SotugyouKubun", SotugyouKubun);
+                        SQLiteCommand cmd = new SQLiteCommand(cn);
+                        cmd.CommandText = "UPDATE SeitoDaicyo SET " +
+                                              "SotugyouKubunCD = @SotugyouKubunCD, " +
+                                              "SotugyouKubun = @SotugyouKubun, " +
+                                              "SyosyoNo = null " +
+                                          "WHERE SeitoCode = @SeitoCode";
+                        cmd.Parameters.AddWithValue("@SotugyouKubunCD", SotugyouKubunCD);
+                        cmd.Parameters.AddWithValue("@SotugyouKubun", SotugyouKubun);
                         // DBNull becomes an empty string, so such a row matches only students
                         // whose SeitoCode is empty.
-                        cmd2.Parameters.AddWithValue("@SeitoCode", row["SeitoCode"]?.ToString() ?? "");
-                        cmd = cmd2;
+                        cmd.Parameters.AddWithValue("@SeitoCode", row["SeitoCode"]?.ToString() ?? "");
 
                         try
                         {
