@@ -47,8 +47,7 @@ namespace PrjStudent.Print.Sotugyo
                 // Single quotes are doubled so an ID containing ' does not break the
                 // DataTable.Select filter.
                 string classId = item["Class"].ToString().Replace("'", "''");
-                int check = Class.Select("ID = '" + classId + "'").Count();
-                if (check != 0)
+                if (Class.Select("ID = '" + classId + "'").Count() != 0)
                 {
                     DataRow[] foundRows = Class.Select("ID = '" + classId + "'");
                     // Only the first matching alias is used; IDs with no match keep their original
