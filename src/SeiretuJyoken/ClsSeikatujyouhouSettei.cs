@@ -42,9 +42,7 @@ namespace PrjStudent.SeiretuJyoken
                 this.strSort[this.UpDown],
                 null
             };
-            System.Windows.Forms.ListViewItem LvItem =
-                new System.Windows.Forms.ListViewItem(s);
-            return LvItem;
+            return new System.Windows.Forms.ListViewItem(s);
         }
     }
 
