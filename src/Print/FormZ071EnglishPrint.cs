@@ -21,7 +21,7 @@ namespace PrjStudent.Print
 		string ToKoumoku;
 		private Lib.ClsDbSql2 cDbW = new Lib.ClsDbSql2();
 		private DataTable wTable = new DataTable();
-		private int wWhereFlg=0;
+		private int dbChkFlg=0;
 		private System.ComponentModel.IContainer components = null;
 		private PrjStudent.ctl.TextBoxEx txt07SotugyoYoteiWareki;
 		private System.Windows.Forms.MaskedTextBox msk01SotugyoYoteiDate;
@@ -177,7 +177,7 @@ namespace PrjStudent.Print
 				con.ConnectionString = "Data Source = " + Ini.StaticDB.DBPathName;
 				con.Open();
 				//ここからデータを取って来るの
-				wWhereFlg = 0;
+				dbChkFlg = 0;
 
 				strSql = "select S.SeitoCode as 生徒コード,S.Gakka as 学科,G.e_Gakka as 英字学科";
 				strSql += ",S.Gakunen as 学年,S.Class as クラス,S.SyssekiNo as 出席番号";
@@ -384,10 +384,10 @@ namespace PrjStudent.Print
 
 		private void Setuzokusi()
 		{
-			if (wWhereFlg == 0)
+			if (dbChkFlg == 0)
 			{
 				strSql += " where ";
-				wWhereFlg = 1;
+				dbChkFlg = 1;
 			}
 			else
 			{
