@@ -148,11 +148,11 @@ namespace PrjStudent.Print
             // 調整開始
             for (int i = 0; i < wTable.Rows.Count; i++)
             {
-                DateTime v1;
-                // If parsing fails, v1 stays DateTime.MinValue and that value is stored rather
+                DateTime wBirthDay;
+                // If parsing fails, wBirthDay stays DateTime.MinValue and that value is stored rather
                 // than a null. Parsing uses the current culture.
-                DateTime.TryParse(wTable.Rows[i]["SeirekiBirthDay"].ToString(), out v1);
-                wTable.Rows[i]["SeirekiBirthDayCast"] = v1;
+                DateTime.TryParse(wTable.Rows[i]["SeirekiBirthDay"].ToString(), out wBirthDay);
+                wTable.Rows[i]["SeirekiBirthDayCast"] = wBirthDay;
             }
         }
 
@@ -170,15 +170,15 @@ namespace PrjStudent.Print
             // 調整開始
             for (int i = 0; i < wTable.Rows.Count; i++)
             {
-                DateTime v1;
+                DateTime wBirthDay;
                 // Same rule as for the current students: an unparsable value is stored as
                 // DateTime.MinValue.
-                DateTime.TryParse(wTable.Rows[i]["BirthdaySeireki"].ToString(), out v1);
-                wTable.Rows[i]["BirthdaySeirekiCast"] = v1;
+                DateTime.TryParse(wTable.Rows[i]["BirthdaySeireki"].ToString(), out wBirthDay);
+                wTable.Rows[i]["BirthdaySeirekiCast"] = wBirthDay;
 
-                DateTime v2;
-                DateTime.TryParse(wTable.Rows[i]["SotugyoYMDSeireki"].ToString(), out v2);
-                wTable.Rows[i]["SotugyoYMDSeirekiCast"] = v2;
+                DateTime wSotugyoDay;
+                DateTime.TryParse(wTable.Rows[i]["SotugyoYMDSeireki"].ToString(), out wSotugyoDay);
+                wTable.Rows[i]["SotugyoYMDSeirekiCast"] = wSotugyoDay;
             }
         }
 
