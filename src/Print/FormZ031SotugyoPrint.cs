@@ -233,9 +233,9 @@ namespace PrjStudent.Print
                 wPD.Busuu = int.Parse(numBusuu.Value.ToString());
 
                 //証明書文書のマスターから印刷項目の設定を読込む
-                ClsSotuSyoumeiBunshoDB cSoBDB = new ClsSotuSyoumeiBunshoDB();
+                ClsSotuSyoumeiBunshoDB cSotuSyoumeiBunshoDB = new ClsSotuSyoumeiBunshoDB();
                 // The lines below read ClsGlobalVar fields, so this load has to run first.
-                cSoBDB.GetDBBunshoData("1");
+                cSotuSyoumeiBunshoDB.GetDBBunshoData("1");
                 wPD.SotuSyoumei_BikouPrint = ClsGlobalVar._sotuSyoumei_BikouPrintFlag;
                 wPD.SotuSyoumei_Bikou01 = ClsGlobalVar._sotuSyoumei_Bikou01;
                 wPD.SotuSyoumei_Bikou02 = ClsGlobalVar._sotuSyoumei_Bikou02;

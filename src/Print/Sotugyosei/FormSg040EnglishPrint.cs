@@ -257,10 +257,10 @@ namespace PrjStudent.Print.Sotugyosei
                 pData.Busuu        = Int32.Parse( numBusuu.Value.ToString() );
 
                 //文章DBのデータを使用する
-                ClsSotuSyoumeiBunshoDB gb = new ClsSotuSyoumeiBunshoDB();
+                ClsSotuSyoumeiBunshoDB cSotuSyoumeiBunshoDB = new ClsSotuSyoumeiBunshoDB();
 
                 //卒業証明書(英字)
-                gb.GetDBBunshoData( "2" );
+                cSotuSyoumeiBunshoDB.GetDBBunshoData( "2" );
                 //印刷データ設定
                 pData.SotuSyoumei_BikouPrint  = ClsGlobalVar._sotuSyoumei_BikouPrintFlag;
                 pData.SotuSyoumei_Bikou01     = ClsGlobalVar._sotuSyoumei_e_Bikou01;
