@@ -348,13 +348,13 @@ namespace PrjStudent.Print.Sotugyosei
         private void SeitoDataUpdate(string pSeitoCode, string pAlfaName)
         {
             //学籍データベース更新
-            string wTableName = "Sotugyo";
-            string wDataName = "卒業生";
+            string strTableName = "Sotugyo";
+            string strDataName = "卒業生";
             using (System.Data.SQLite.SQLiteConnection rConnection = new System.Data.SQLite.SQLiteConnection())
             {
                 rConnection.ConnectionString = "Data Source = " + StaticDB.DBPathName;
                 rConnection.Open();
-                strSql = $"update " + wTableName + "";
+                strSql = $"update " + strTableName + "";
                 strSql += $" set AlfaName = '" + EscapeSqlLiteral(pAlfaName) + "'";
                 // The code is trimmed before matching. The same graduate as in the lookup is
                 // matched, so graduates who share a code, or have none, keep their own English
@@ -363,7 +363,7 @@ namespace PrjStudent.Print.Sotugyosei
                 cDbW = new ClsDbSql2(strSql);
                 cDbW.pConn = rConnection;
                 cDbW.ExecNone("");
-                MessageBox.Show("選択生徒の" + wDataName + "データ（英字名前）を更新しました。", "確認", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show("選択生徒の" + strDataName + "データ（英字名前）を更新しました。", "確認", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
             }
         }
